@@ -70,7 +70,7 @@ public class cLang { private cG g; private cPrefSLPXi p;
     public void fNoBorders(Form pF) { noBorders(g.formControls(pF)); }
     public void ucNoBorders(UserControl pUC) { noBorders(g.ucControls(pUC)); }
     
-    public void uc(UserControl pUC) {
+    public void uc(Control pUC) {
         controlsFormat(g.ucControls(pUC));
     }
     private void controlsFormat(List<Control> pCTRLS) {
