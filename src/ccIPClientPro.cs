@@ -756,7 +756,7 @@ namespace CALVETOR
                                     if (ud.Length >= 3)
                                     {
                                         if (psx.loginTestID) userWrite(g.appPathUsers + ud[1].TrimStart(new Char[] { '0' }) + ".tid", g.encodeUsers ? g.enc(ud[2]) : ud[2]);
-                                        if (ud[1] != "U") if (psx.loginUserID) userWrite(g.appPathUsers + ud[0] + ".uid", ud[1]);
+                                        if (ud[1] != "U") if (psx.loginUserID) userWrite(g.appPathUsers + ud[0] + ".uid", ud[1].TrimStart(new Char[] { '0' }));
                                     }
                                     sockSend("A");
                                     break;
@@ -768,7 +768,7 @@ namespace CALVETOR
                                         if (r.Length >= 3)
                                         {
                                             if (psx.loginTestID) userWrite(g.appPathUsers + r[1].TrimStart(new Char[] { '0' }) + ".tid", g.encodeUsers ? g.enc(r[2]) : r[2]);
-                                            if (psx.loginUserID) userWrite(g.appPathUsers + r[0] + ".uid", r[0]);
+                                            if (psx.loginUserID) userWrite(g.appPathUsers + r[0] + ".uid", r[1].TrimStart(new Char[] { '0' }));
                                         }
                                     }
                                     sockSend("A");
@@ -805,7 +805,7 @@ namespace CALVETOR
                                                     if (r.Length >= 3)
                                                     {
                                                         if (psx.loginTestID) userWrite(g.appPathUsers + r[1].TrimStart(new Char[] { '0' }) + ".tid", g.encodeUsers ? g.enc(r[2]) : r[2]);
-                                                        if (psx.loginUserID) userWrite(g.appPathUsers + r[0] + ".uid", r[0]);
+                                                        if (psx.loginUserID) userWrite(g.appPathUsers + r[0] + ".uid", r[1].TrimStart(new Char[] { '0' }));
                                                     }
                                                 }
                                                 sockSendNoLog("A");

@@ -43,9 +43,12 @@ namespace CALVETOR {
         private void touch(object sender, EventArgs e) {
             try { toReset?.Invoke(owner, EventArgs.Empty); } catch { }
         }
-        /// <summary>Any press while shown (WM_LBUTTONDOWN, WM_NCLBUTTONDOWN) counts as a touch.</summary>
+        /// <summary>
+        /// Any press while shown counts as a touch: left button down or double click, in the client
+        /// area or on a scroll bar (non-client).
+        /// </summary>
         public bool PreFilterMessage(ref Message m) {
-            if (m.Msg == 0x201 || m.Msg == 0xA1) { touch(this, EventArgs.Empty); }
+            if (m.Msg == 0x201 || m.Msg == 0x203 || m.Msg == 0xA1 || m.Msg == 0xA3) { touch(this, EventArgs.Empty); }
             return false;
         }
         private void lb_DrawItem(object sender, DrawItemEventArgs e) {

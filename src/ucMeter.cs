@@ -74,7 +74,7 @@ namespace CALVETOR
 
     /// <summary>
     /// Wire meters pass true as the first nToEsdLevel argument and foot meters pass false. The
-    /// second argument is true for the low limit (levWL) and false for the high limit (levWH).
+    /// second argument is true for the low limit (levWL, levFL) and false for the high limit (levWH, levFH).
     /// </summary>
     public void setW1(cG pG, cPrefSLPXi pP, cLang pL, cTX pTX)
     {
@@ -88,12 +88,12 @@ namespace CALVETOR
 
     public void setLeft(cG pG, cPrefSLPXi pP, cLang pL, cTX pTX)
     {
-      this.setCommon(pG, pL, pTX.pfl, pTX.a2, pG.nToEsdLevel(false, true, pP.levWL), pG.nToEsdLevel(false, false, pP.levWH), this.isLPH(pTX.pfl), pL.c("Left"), ContentAlignment.TopLeft);
+      this.setCommon(pG, pL, pTX.pfl, pTX.al, pG.nToEsdLevel(false, true, pP.levFL), pG.nToEsdLevel(false, false, pP.levFH), this.isLPH(pTX.pfl), pL.c("Left"), ContentAlignment.TopLeft);
     }
 
     public void setRight(cG pG, cPrefSLPXi pP, cLang pL, cTX pTX)
     {
-      this.setCommon(pG, pL, pTX.pfr, pTX.a2, pG.nToEsdLevel(false, true, pP.levWL), pG.nToEsdLevel(false, false, pP.levWH), this.isLPH(pTX.pfr), pL.c("Right"), ContentAlignment.TopRight);
+      this.setCommon(pG, pL, pTX.pfr, pTX.ar, pG.nToEsdLevel(false, true, pP.levFL), pG.nToEsdLevel(false, false, pP.levFH), this.isLPH(pTX.pfr), pL.c("Right"), ContentAlignment.TopRight);
     }
 
     private void setCommon(cG pG, cLang pL, string pPFN, string pOhms, string pLevLow, string pLevHigh, ucMeter.LPHs pLPH, string pTitle, ContentAlignment pAlign)

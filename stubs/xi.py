@@ -29,7 +29,7 @@ os.symlink(os.ttyname(s), link)
 print(f'Xi stand-in on {os.ttyname(s)} linked as {link}. Type a result: wrist1 wrist2 left right,\n'
       'each p=pass l=low h=high n=none (e.g. "p p n n"); Ctrl-C quits.', flush=True)
 signal.signal(signal.SIGTERM, lambda *a: sys.exit())
-buf, ins = '', [m, sys.stdin]
+buf, ins = '', [m, 0]
 try:
     while True:
         for fd in select.select(ins, [], [])[0]:
