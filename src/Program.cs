@@ -84,7 +84,7 @@ namespace CALVETOR
             {
                 // An exception from the main window is recorded, not rethrown, so the shutdown
                 // logging and the restart steps still run.
-                Application.Run(new Form1());
+                Application.Run(new f());
             }
             catch (Exception ex)
             {

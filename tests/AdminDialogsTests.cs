@@ -1,0 +1,188 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CALVETOR.Tests
+{
+    /// <summary>
+    /// Opens each admin dialog the way dlgAdmin's menu does, and works it through its labels'
+    /// Click handlers; pickers are answered in the dlgEditList that opens.
+    /// </summary>
+    public class AdminDialogsTests
+    {
+        /// <summary>Runs the test body on its own STA thread, where the modal dialogs run.</summary>
+        static void ui(Action pA)
+        {
+            Exception err = null;
+            Thread t = new Thread(() => { try { pA(); } catch (Exception ex) { err = ex; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            Assert.True(t.Join(60000), "dialog left open");
+            if (err != null) throw new Exception("UI thread", err);
+        }
+        /// <summary>Once a T is shown, does pA with it.</summary>
+        static void when<T>(Action<T> pA) where T : Form
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                pA(f);
+            };
+            t.Start();
+        }
+        /// <summary>Chooses pItem in the next list picker.</summary>
+        static void pick(string pItem)
+        {
+            when<dlgEditList>(d =>
+            {
+                ListBox lb = (ListBox)d.Controls.Find("lb", true)[0];
+                lb.SelectedIndex = lb.Items.IndexOf(pItem);
+                d.DialogResult = DialogResult.OK;
+            });
+        }
+        static void click(Form pF, string pName)
+        {
+            Control c = pF.Controls.Find(pName, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+        static ucTime time(Form pF) { return (ucTime)pF.Controls.Find("ucTM", true)[0]; }
+        static dlgAdmin admin(App a)
+        {
+            cDrive cd = null;
+            return new dlgAdmin(ref a.g, ref a.p, ref a.l, ref cd);
+        }
+        static void menu(dlgAdmin pDA, string pItem)
+        {
+            typeof(dlgAdmin).GetMethod("menuClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pDA, new object[] { pItem });
+        }
+
+        [Fact]
+        public void DisableWritesTheTimeAndDisablesOnce()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                int disabled = 0;
+                da._disable += (s, e) => disabled++;
+                DateTime day = a.g.dtNow.AddDays(1).Date;
+                when<dlgAdminDisable>(f =>
+                {
+                    pick(day.ToString("yyyy-MM-dd")); click(f, "lDate");
+                    time(f)._value = "13:30";
+                    click(f, "btnSave");
+                });
+                menu(da, "disable");
+                Assert.Equal(1, disabled);
+                Assert.Equal(day.AddHours(13).AddMinutes(30), a.g.sToDt(File.ReadAllText(a.g.appFileET)));
+            });
+        }
+
+        [Fact]
+        public void RelayTestHandsItsTimeOn()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                string got = "";
+                da._relayTest += (s, e) => got = da._relatTestTime;
+                when<dlgAdminRelayTest>(f => { pick("5"); click(f, "lTime"); click(f, "btnTest"); click(f, "btnCancel"); });
+                menu(da, "relay");
+                Assert.Equal("5", got);
+            });
+        }
+
+        [Fact]
+        public void NetworkSavesTheAddressAndRestarts()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                int restarts = 0;
+                da._restart += (s, e) => restarts++;
+                when<dlgAdminNetwork>(f => { pick("127.0.0.1"); click(f, "lIP"); click(f, "btnSave"); });
+                menu(da, "network");
+                Assert.Equal("127.0.0.1", new cPrefSLPXi(a.g.appPath).netIPAddress);
+                Assert.Equal(1, restarts);
+            });
+        }
+
+        [Fact]
+        public void DateTimeReturnsTheChosenTime()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                int set = 0;
+                da._setTime += (s, e) => set++;
+                when<dlgAdminDateTime>(f =>
+                {
+                    pick("2031"); click(f, "lYear");
+                    pick("2"); click(f, "lMonth");
+                    pick("3"); click(f, "lDay");
+                    time(f)._value = "04:05";
+                    click(f, "btnSave");
+                });
+                menu(da, "datetime");
+                Assert.Equal(1, set);
+                Assert.False(da._ntp);
+                Assert.Equal(new DateTime(2031, 2, 3, 4, 5, 0), da._newDT);
+            });
+        }
+
+        [Fact]
+        public void DewPointReturnsItsValuesWithoutSaving()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgEditList el = null;
+                dlgAdminDewPoint d = new dlgAdminDewPoint(ref el, ref a.g, ref a.p, ref a.l);
+                when<dlgAdminDewPoint>(f =>
+                {
+                    pick("Enabled"); click(f, "lEna");
+                    pick("70"); click(f, "lRH");
+                    pick("25"); click(f, "lTemp");
+                    click(f, "btnSave");
+                });
+                Assert.Equal(DialogResult.OK, d.ShowDialog());
+                Assert.True(d._ena);
+                Assert.Equal(70, d._limitRH);
+                Assert.Equal(25, d._limitTemp);
+                Assert.False(a.p.dewPoint);
+                Assert.False(File.Exists(a.g.appPath + "SLPXI.pref"));
+            });
+        }
+
+        [Fact]
+        public void FootPlateTestIsHandedToTheOwner()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                int tests = 0;
+                da._footPlateTest += (s, e) => tests++;
+                when<dlgAdminFootPlateTest>(f => click(f, "btnTest"));
+                menu(da, "footplatetest");
+                Assert.Equal(1, tests);
+            });
+        }
+
+        [Fact]
+        public void DiagLogsAreSaved()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                when<dlgDiagLogs>(f => { ((CheckBox)f.Controls.Find("cbxCom", true)[0]).Checked = true; click(f, "btnSave"); });
+                menu(da, "diaglogs");
+                Assert.True(new cPrefSLPXi(a.g.appPath).diagLogCom);
+            });
+        }
+    }
+}
