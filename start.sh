@@ -4,7 +4,7 @@
 # /dev/ttyO2 (fed through the FIFOs /tmp/calvetor-xi and /tmp/calvetor-scan), Mono's pty fix, and
 # the TCP listeners bound to 127.0.0.1. Run as root: the links live in /dev.
 cd "$(dirname "$0")"
-export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all
+export PATH="$PWD/stubs/bin:$PATH" MONO_IOMAP=all FONTCONFIG_FILE="$PWD/stubs/fonts.conf"
 dotnet build src/CALVETOR.csproj -nologo -v q || exit 1
 gcc -shared -fPIC -o stubs/ptyserial.so stubs/ptyserial.c -ldl || exit 1
 app=src/bin/Debug/net48
