@@ -43,6 +43,10 @@ namespace CALVETOR
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.operatorsResetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opPINIDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.langEditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.relayListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dewPointToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.snToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sepMenu1 = new System.Windows.Forms.ToolStripSeparator();
             this.btnMBMenu = new System.Windows.Forms.ToolStripDropDownButton();
             this.btnMBok = new System.Windows.Forms.ToolStripMenuItem();
@@ -118,7 +122,11 @@ namespace CALVETOR
             this.smartlogToolStripMenuItem,
             this.toolStripSeparator6,
             this.operatorsResetToolStripMenuItem,
-            this.opPINIDToolStripMenuItem});
+            this.opPINIDToolStripMenuItem,
+            this.langEditToolStripMenuItem,
+            this.relayListToolStripMenuItem,
+            this.dewPointToolStripMenuItem,
+            this.snToolStripMenuItem});
             this.btnAdminMenu.Image = ((System.Drawing.Image)(resources.GetObject("btnAdminMenu.Image")));
             this.btnAdminMenu.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAdminMenu.Name = "btnAdminMenu";
@@ -153,6 +161,34 @@ namespace CALVETOR
             this.footPlateToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
             this.footPlateToolStripMenuItem.Text = "Foot Plate";
             this.footPlateToolStripMenuItem.Click += new System.EventHandler(this.btnFootPlateTest_Click);
+            // 
+            // langEditToolStripMenuItem
+            // 
+            this.langEditToolStripMenuItem.Name = "langEditToolStripMenuItem";
+            this.langEditToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.langEditToolStripMenuItem.Text = "Language Edit";
+            this.langEditToolStripMenuItem.Click += new System.EventHandler(this.btnLangEdit_Click);
+            // 
+            // relayListToolStripMenuItem
+            // 
+            this.relayListToolStripMenuItem.Name = "relayListToolStripMenuItem";
+            this.relayListToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.relayListToolStripMenuItem.Text = "Relay Duration";
+            this.relayListToolStripMenuItem.Click += new System.EventHandler(this.btnList_Click);
+            // 
+            // dewPointToolStripMenuItem
+            // 
+            this.dewPointToolStripMenuItem.Name = "dewPointToolStripMenuItem";
+            this.dewPointToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.dewPointToolStripMenuItem.Text = "Dew Point";
+            this.dewPointToolStripMenuItem.Click += new System.EventHandler(this.btnDP_Click);
+            // 
+            // snToolStripMenuItem
+            // 
+            this.snToolStripMenuItem.Name = "snToolStripMenuItem";
+            this.snToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.snToolStripMenuItem.Text = "Serial Number";
+            this.snToolStripMenuItem.Click += new System.EventHandler(this.btnSN_Click);
             // 
             // languageToolStripMenuItem
             // 
@@ -528,6 +564,10 @@ namespace CALVETOR
         private System.Windows.Forms.ToolStripMenuItem disableToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem footPlateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem languageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem langEditToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem relayListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dewPointToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem snToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem networkToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem operationModeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem relayToolStripMenuItem;
