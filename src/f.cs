@@ -1826,6 +1826,8 @@ namespace CALVETOR
             {
                 if (p.operationMode == cPrefSLPXi.operationModeType.AccessControl)
                 {
+                    // The result screen has logged the operator out; access is decided for the tested one.
+                    op = tx.op;
                     if ( op.isESDPass && (p.acCode))
                     {
                         setPanel( panels.ac);
@@ -1844,7 +1846,7 @@ namespace CALVETOR
                 if ( clockIn)
                 {
                     clockIn = false;
-                    g.mb( op.lnf+"\n"+l.dateTime(tx.dt),
+                    g.mb( tx.op.lnf+"\n"+l.dateTime(tx.dt),
                         l.c("Clocked IN"),	dlgMessageBox.mode.ok, cG.meColor.green);
                 }
                 

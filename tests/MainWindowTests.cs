@@ -30,7 +30,7 @@ namespace CALVETOR.Tests
         class Kiosk
         {
             public f fm; public cG g; public cPrefSLPXi p; public cBWXi xi; public Control login;
-            public List<string> seen = new List<string>();
+            public List<string> seen = new List<string>(), msgs = new List<string>();
             public Control panel(string pName) { return (Control)get(fm, pName); }
         }
 
@@ -62,6 +62,7 @@ namespace CALVETOR.Tests
                 foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x != k.fm && x.Visible && done.Add(x)).ToList())
                 {
                     k.seen.Add(d.GetType().Name);
+                    if (d is dlgMessageBox) k.msgs.Add(d.Controls.Find("lMessage", true)[0].Text);
                     if (d is dlgAdminLogin) type(d, k.p.adminCode); else d.Close();
                 }
             };
@@ -153,6 +154,19 @@ namespace CALVETOR.Tests
             kiosk(nameof(AdminCodeOpensAdminMenu), k => {
                 type(k.login, k.p.adminCode);
                 Assert.Equal(new[] { "dlgAdminLogin", "dlgAdmin" }, k.seen);
+                Assert.True(k.login.Visible);
+            });
+        }
+    
+        [Fact]
+        public void AccessControlGrantsAccessAfterAPassedTest()
+        {
+            kiosk(nameof(AccessControlGrantsAccessAfterAPassedTest), k => {
+                k.p.operationMode = cPrefSLPXi.operationModeType.AccessControl;
+                k.p.acESDPassCurrent = true; k.p.acESDPrompt = true; k.p.acCode = false;
+                passedTest(k);
+                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
+                Assert.StartsWith("Access Granted", k.msgs.Single());
                 Assert.True(k.login.Visible);
             });
         }
