@@ -46,14 +46,12 @@ namespace CALVETOR
         public bool encodeUsers = true;
         public DateTime dtAdminOverride = new DateTime();
         public string appVer = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-        private string appName = "CALVETOR";
         private cLang l = null;
         private string printer = "";
 
         public cG() : this(Application.StartupPath, "CALVETOR") { }
         public cG(string pStartupPath, string pAppName)
         {
-            appName = pAppName;
             appPath = pStartupPath.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
         }
         public void _langSet(ref cLang pL) { l = pL; }
