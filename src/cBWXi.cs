@@ -114,16 +114,14 @@ namespace CALVETOR
             }
         }
 
+        /// <summary>
+        /// The state in the Xi's answer to "E", which the worker leaves in _dat before it raises
+        /// _footPlateStatusGot.
+        /// </summary>
         public footPlateStatuss _footPlateStatusGet()
         {
-            if (isRunning==false) { _start(); }
-            if (!_sndRecv("E"))
-            { return footPlateStatuss.comerror; }
-            else
-            {
-                if (_dat.Contains("E0")) { return footPlateStatuss.enabled; }
-                if (_dat.Contains("E1")) { return footPlateStatuss.disabled; }
-            }
+            if (_dat.Contains("E0")) { return footPlateStatuss.enabled; }
+            if (_dat.Contains("E1")) { return footPlateStatuss.disabled; }
             return footPlateStatuss.comerror;
         }
 
@@ -179,7 +177,7 @@ namespace CALVETOR
             try
             {
                 this._dat = "";
-                if (!this.csp.sendRecv(pCmd, 30000))
+                if (!this.csp.sendRecv(pCmd, pTimeout))
                 {
                     eventErr("Timeout");
                     return false;
@@ -249,6 +247,7 @@ namespace CALVETOR
                                     break;
                                 }
                                 eventErr("Timeout -Command: " + cmdLast);
+                                _footPlateStatusGot(this, e);
                                 _cmd = "";
                                 break;
                             case "R": //reset

@@ -367,12 +367,13 @@ namespace CALVETOR
                 lfh = psx.levFH;
                 lfl = psx.levFL;
 
-                // testType is taken again from op.ereq here, overriding what the constructor set.
+                // testType is taken again from op.ereq here, overriding what the constructor set;
+                // a requirement with no test type of its own ("6") takes the operator's choice.
                 esdReq = op.ereq;
                 testType = reqToTestType(op.ereq);
                 if (testType == testTypes.none)
                 {
-                    testType = reqToTestType(op.ereq);
+                    testType = reqToTestType(op.ereqchoice);
                 }
                 setPFOverall();
             }

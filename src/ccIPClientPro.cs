@@ -671,7 +671,7 @@ namespace CALVETOR
                                 case ccDataTypes.ipCMD.TH:
                                     psx.rhLast = "";
                                     _tempRHGet(sender, e);
-                                    Thread.Sleep(2000);
+                                    for (int i = 0; i < 40 && psx.rhLast == ""; i++) Thread.Sleep(100);
                                     sockSend(psx.tempLast.Replace("C", "").Replace("F", "") + "," + psx.rhLast + g.eot);
                                     break;
                                 case ccDataTypes.ipCMD.timeget:                       // timeget|.
@@ -680,10 +680,6 @@ namespace CALVETOR
                                 case ccDataTypes.ipCMD.timeset:                       // timeset|yyyy-mm-dd hh:mm:ss|.
                                     sockSend("A");
                                     _tod = arr[1];
-                                    if (arr.Length < 3)
-                                    {
-                                        _timeReset(this, new EventArgs());
-                                    }
                                     _timeReset(this, new EventArgs());
                                     break;
                                 case ccDataTypes.ipCMD.txcount:                       // txcount|.

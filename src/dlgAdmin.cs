@@ -291,9 +291,6 @@ namespace CALVETOR {
           dlgRT._toReset += eventTOReset;
           dlgRT._relayTest += eventRelayTest;
           if (dlgRT.ShowDialog(this) != DialogResult.OK) { return; }
-          // This replaces only this form's reference with preferences read again under g.appPath.
-          // The object the caller passed to the constructor is not updated.
-          p = new cPrefSLPXi(g.appPath);
           break;
         case mitems.storeddata:
           dlgSD = new dlgAdminStoredData(ref g, ref p, ref l);
@@ -305,7 +302,6 @@ namespace CALVETOR {
           dlgASS._setSLPref += _setSLPref;
           dlgASS._toReset += eventTOReset;
           if (dlgASS.ShowDialog(this) != DialogResult.OK) { return; }
-          p = new cPrefSLPXi(g.appPath);
           break;
         case mitems.timersvol:
           dlgTV = new dlgAdminTempTimers(ref g, ref p, ref l);
@@ -314,7 +310,6 @@ namespace CALVETOR {
           dlgTV._toReset += eventTOReset;
           dlgTV._restartTOD += _restartTOD; // restart form for new time of day
           if (dlgTV.ShowDialog(this) != DialogResult.OK) { return; }
-          p = new cPrefSLPXi(g.appPath);
           break;
         case mitems.versions:
           dlgAdminVersions dlgAV = new dlgAdminVersions(ref g, ref p, ref l);

@@ -109,7 +109,6 @@ namespace CALVETOR
 
             tod();
             init();
-            op = new cOp( ref g, ref l);
 
             pnlTimers.Visible = false;
             tlpBottom.ColumnStyles[2].Width = 0;
@@ -318,31 +317,8 @@ namespace CALVETOR
             }
             else
             {
-                cBWXi.footPlateStatuss fStatus = bwXi._footPlateStatusGet();
-                switch (fStatus)
-                {
-                    case cBWXi.footPlateStatuss.comerror:
-                        g.mb( l.c( "Foot Plate" )+" "+l.c( "Error" ), l.c( "Error" ) );
-                        break;
-                    case cBWXi.footPlateStatuss.disabled:
-                        g.mb( l.c( "Foot Plate" ) + " " + l.c( "Disabled" ), l.c( "Disabled" ) );
-                        g.reboot( cG.restartReason.FootPlate );
-                        break;
-                    case cBWXi.footPlateStatuss.enabled:
-                        g.mb( l.c( "Foot Plate" ) + " " + l.c( "Enabled" ), l.c( "Enabled" ) );
-                        if ( !g.isWindows ) { g.reboot( cG.restartReason.FootPlate ); } else
-                        {
-                            try
-                            {
-                                da.Close();
-                            }
-                            catch
-                            {
-                                
-                            }
-                        }
-                        break;
-                }
+                // The Xi worker asks; eventFootPlateStatusGot shows its answer.
+                bwXi._cmd = "E";
             }
 
         }
@@ -438,6 +414,10 @@ namespace CALVETOR
                 EventHandler d = new EventHandler(eventAdminSetRelay);
                 this.Invoke(d, new object[] { sender, e });
             }
+            else
+            {
+                bwXi._statusSet(ref p);
+            }
         }
 
 
@@ -498,7 +478,7 @@ namespace CALVETOR
             }
             else
             {
-                p = new cPrefSLPXi(g.appPath);
+                bwXi._statusSet(ref p);
             }
         }
 
@@ -576,6 +556,7 @@ namespace CALVETOR
                 dtRestartNext = g.dt0000( g.dtNow);
                 dtRestartNext = dtRestartNext.AddHours( np.restarttodhr);
                 dtRestartNext = dtRestartNext.AddMinutes( np.restarttodmin);
+                if (dtRestartNext < g.dtNow) { dtRestartNext = dtRestartNext.AddDays(1); }
             }
         }
 
@@ -933,6 +914,7 @@ namespace CALVETOR
                 bwNet._statusIdle += new EventHandler(eventProIdle);
                 bwNet._statusStopped += new EventHandler(eventProStopped);
                 bwNet._timeReset += new EventHandler(eventTimeReset);
+                bwNet._tempRHGet += new EventHandler(eventTempRHGet);
 
                 bwNet._start();
 
@@ -1470,6 +1452,7 @@ namespace CALVETOR
                 dtcnth++;
             }
 
+            DateTime dtMinute = dtNextTimerMinute;
             if (dtNextTimerMinute < dtNow)
             {
                 dtNextTimerMinute = dtNow.AddMinutes(1);
@@ -1477,8 +1460,9 @@ namespace CALVETOR
                 if (i < 1) { i = 0; }
                 i++;
                 g.FileWriteAllText("hr_count", i.ToString());
-                if (!lTempRH.Visible)
+                if (!lTempRH.Visible || dtTempCheckNext <= dtNow)
                 {
+                    bwXi._tempGet();
                 }
             }
             
@@ -1487,7 +1471,7 @@ namespace CALVETOR
 
             if ( g.dtAdminOverride < dtNow && p.hoursena)
             {
-                if ( ( dtNextTimerMinute <= dtNow
+                if ( ( dtMinute <= dtNow
                     ||  ( dtDailyCkeck < dtNow.AddDays( -1 ) )))
                 {
                     if ( dtDailyCkeck < dtNow.AddDays( -1 ) )
@@ -1627,6 +1611,7 @@ namespace CALVETOR
                 txAC.type = cTX.txTypes.ac;
                 txAC.dat = pnlACCode._codeValue;
                 txAC.op = op;
+                txAC.save( cG.txSaveFrom.ac );
                 accessGranted( "");
                 setPanel( panels.login );
             }
@@ -1759,7 +1744,7 @@ namespace CALVETOR
                                 {
                                     if ( p.acESDPrompt )
                                     {
-                                        setPanel( panels.beginTest );
+                                        setPanel( op.ereq == "6" ? panels.operatorChoice : panels.beginTest );
                                         return;
                                     } else
 					{
@@ -1789,7 +1774,7 @@ namespace CALVETOR
                                 }
                             }
 
-                            setPanel(panels.beginTest);
+                            setPanel( op.ereq == "6" ? panels.operatorChoice : panels.beginTest );
                             break;
                         case cPrefSLPXi.operationModeType.TimeClock:
                             
@@ -1808,6 +1793,7 @@ namespace CALVETOR
                     op.uid2 = pIDValue;
                     tx.op = op;
                     tx.save( cG.txSaveFrom.invalidid );
+                    setPanel( panels.login );
                 }
                 pnlLogin._resetLogin();
             }
@@ -1878,7 +1864,7 @@ namespace CALVETOR
             }
                 else
             {
-                setPanel(panels.beginTest);
+                setPanel( op.ereq == "6" ? panels.operatorChoice : panels.beginTest );
                 clockIn = true;
             }
         }
@@ -1949,7 +1935,7 @@ namespace CALVETOR
             }
             else
             {
-                op.ereq = "3";
+                op.ereqchoice = "3";
                 setPanel( panels.beginTest);
             }
         }
@@ -1964,7 +1950,7 @@ namespace CALVETOR
             }
             else
             {
-                op.ereq = "2";
+                op.ereqchoice = "2";
                 setPanel( panels.beginTest);
             }
         }
@@ -1979,7 +1965,7 @@ namespace CALVETOR
             }
             else
             {
-                op.ereq = "1";
+                op.ereqchoice = "1";
                 setPanel( panels.beginTest);
             }
         }
@@ -2214,6 +2200,39 @@ namespace CALVETOR
                 EventHandler d = new EventHandler( eventFootPlateStatusGot );
                 this.Invoke(d, new object[] { sender, e });
             }
+            else
+            {
+                cBWXi.footPlateStatuss fStatus = bwXi._footPlateStatusGet();
+                switch (fStatus)
+                {
+                    case cBWXi.footPlateStatuss.comerror:
+                        g.mb( l.c( "Foot Plate" )+" "+l.c( "Error" ), l.c( "Error" ) );
+                        break;
+                    case cBWXi.footPlateStatuss.disabled:
+                        g.mb( l.c( "Foot Plate" ) + " " + l.c( "Disabled" ), l.c( "Disabled" ) );
+                        g.reboot( cG.restartReason.FootPlate );
+                        break;
+                    case cBWXi.footPlateStatuss.enabled:
+                        g.mb( l.c( "Foot Plate" ) + " " + l.c( "Enabled" ), l.c( "Enabled" ) );
+                        if ( !g.isWindows ) { g.reboot( cG.restartReason.FootPlate ); } else
+                        {
+                            try
+                            {
+                                da.Close();
+                            }
+                            catch
+                            {
+                                
+                            }
+                        }
+                        break;
+                }
+            }
+        }
+
+        private void eventTempRHGet(object sender, EventArgs e)
+        {
+            bwXi._tempGet();
         }
 
         private void eventTempRHGot(object sender, EventArgs e)

@@ -92,7 +92,7 @@ namespace CALVETOR
                 // The code is appended only when codes are required, e.g. "I,4711", and otherwise
                 // "I," alone.
                 p.raw = "I," + (p.timeClockCode ? lCode.Text : "");
-                tx = new cTX(ref g,ref p, op, IDSource, cG.txSaveFrom.clockin);
+                tx = new cTX(g, p, l, op, IDSource, cTX.txTypes.tc, cG.txSaveFrom.clockin);
                 tx.save(cG.txSaveFrom.clockin);
                 g.mb(op.lnf + "\n" + l.dateTime(tx.dt), l.c("Clocked IN"), dlgMessageBox.mode.ok, cG.meColor.green);
                 // _exit must be assigned before a click, since it is invoked without a null check.
@@ -109,7 +109,7 @@ namespace CALVETOR
             else
             {
                 p.raw = "O," + (p.timeClockCode ? lCode.Text : "");
-                tx = new cTX(ref g,ref p, op, IDSource, cG.txSaveFrom.clockout);
+                tx = new cTX(g, p, l, op, IDSource, cTX.txTypes.tc, cG.txSaveFrom.clockout);
                 tx.save(cG.txSaveFrom.clockout);
                 g.mb(op.lnf + "\n" + l.dateTime(tx.dt), l.c("Clocked Out"), dlgMessageBox.mode.ok, cG.meColor.gray);
                 _exit(this, e);

@@ -15,12 +15,12 @@ FOOT = {'n': '0000', 'l': '0231', 'p': '1231', 'h': '2033'}
 def reply(cmd):
     global state
     c = cmd[:1]
-    if c == 'K': return None
+    if c in 'KA': return None       # the reply to A is the result typed for it
     if c == 'S': return ver + state + fpver
     if c == 'E': return 'E0' if state[-1] == '1' else 'E1'
     if c == 'T': return temp_rh.decode('latin-1')
     if c == 'U' and len(cmd) == 14: state = cmd[1:13] + ('1' if cmd[13] == '0' else '0')
-    return cmd                      # U, A..., R (reset), anything else: echoed
+    return cmd                      # U, R (reset), anything else: echoed
 
 m, s = os.openpty()
 tty.setraw(s)
