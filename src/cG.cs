@@ -379,7 +379,7 @@ namespace CALVETOR
             try
             {
                 PrintDocument pd = new PrintDocument();
-                pd.PrinterSettings.PrinterName = printer;
+                if (printer != "") pd.PrinterSettings.PrinterName = printer;
                 pd.PrintPage += (o, e) => e.Graphics.DrawString(pS, new Font("Courier New", 10), Brushes.Black, 0, 0);
                 pd.Print();
             }

@@ -33,6 +33,8 @@ namespace CALVETOR
             l.uc(this);
 
             tx = pTX;
+            // A result built in f.rcvAsyncDataXi has no language for the printed analog lines.
+            tx.l = l;
 
             // The Login column gets 50 percent only after an overall pass, with loginAfterPass on
             // and pOp.uid empty. At 0, the Close button fills the whole row.

@@ -77,6 +77,24 @@ namespace CALVETOR.Tests
         }
 
         [Fact]
+        public void UnrequestedXiResultPrintsItsAnalogLines()
+        {
+            ui(a =>
+            {
+                // "none" is no printer, so the slip stays here.
+                a.p.print = true; a.p.printAnalog = true; a.p.printer = "none";
+                ucResult r = new ucResult(ref a.g, ref a.p, ref a.l);
+                // As f.rcvAsyncDataXi builds a result that no test asked for.
+                cOp op = a.op("", "", "1");
+                string dat = "R2200" + "2221" + "2221" + "0000" + "0000";
+                cTX tx = new cTX(ref a.g, ref a.p, op, cTX.txTypes.esd, dat, a.g.dtNow, cG.txSaveFrom.rcvdata);
+                tx.setESD(dat, cTX.pfTypes.None);
+                r._setResult(tx, ref op);
+                Assert.Contains("Left ---, Right ---", a.g.printString(tx, a.p, ref a.l));
+            });
+        }
+
+        [Fact]
         public void SilentXiEndsInTimeout()
         {
             ui(a =>
