@@ -16,5 +16,7 @@ python3 stubs/xi.py /dev/ttyO0 <> /tmp/calvetor-xi > /tmp/calvetor-xi.log 2>&1 &
 python3 stubs/se655.py /dev/ttyO2 <> /tmp/calvetor-scan > /tmp/calvetor-scan.log 2>&1 & bc=$!
 trap 'kill $xi $bc' EXIT
 sleep 1
-x=(); [ -n "$DISPLAY" ] || x=(xvfb-run -a -s "-screen 0 800x480x24")
+# With a file named dev in the app folder the debug toolbar and the Xi comm log sit below the kiosk screen.
+h=480; [ -e $app/dev ] && h=800
+x=(); [ -n "$DISPLAY" ] || x=(xvfb-run -a -s "-screen 0 800x${h}x24")
 LD_PRELOAD="$PWD/stubs/ptyserial.so" "${x[@]}" mono $app/CALVETOR.exe
