@@ -25,10 +25,10 @@ namespace CALVETOR {
             DialogResult=DialogResult.Cancel; Close();
         }
         /// <summary>
-        /// The first open form is the main window.
+        /// The main window is the form named f (the debug toolbar may have opened first).
         /// </summary>
         private void btnCapture_Click(object sender,EventArgs e) {
-            Form f=Application.OpenForms[0];
+            Form f=Application.OpenForms["f"];
             g.dirCreate(g.appPathScreenCapture);
             using(Bitmap b=new Bitmap(f.Width,f.Height)) {
                 f.DrawToBitmap(b,new Rectangle(0,0,f.Width,f.Height));

@@ -23,6 +23,8 @@ namespace CALVETOR
         public event EventHandler _toReset;
         public event EventHandler _simXiRcv;
         public event EventHandler _sn;
+        public event EventHandler _restart;
+        public event EventHandler _setSLPref;
 
 
         // local
@@ -221,6 +223,8 @@ namespace CALVETOR
         private void btnSmartLogStatus_Click(object sender, EventArgs e)
         {
             var frmAdminSLStatus = new dlgAdminSLStetup(ref g, ref p, ref l);
+            frmAdminSLStatus._restart += _restart;
+            frmAdminSLStatus._setSLPref += _setSLPref;
             frmAdminSLStatus.ShowDialog(this);
         }
 
@@ -300,6 +304,8 @@ namespace CALVETOR
         {
             foreach (string f in g.dirFiles(g.appPathUsers))
             {
+                // Only the operator records; the .uid files point at them.
+                if (!f.EndsWith(".tid")) continue;
                 // The uid is the file path with the folder and every ".tid" removed: appPathUsers
                 // + "1234.tid" gives "1234".
                 string uid = f.Replace(g.appPathUsers, "").Replace(".tid", "");
@@ -322,6 +328,7 @@ namespace CALVETOR
         {
             foreach (string f in g.dirFiles(g.appPathUsers))
             {
+                if (!f.EndsWith(".tid")) continue;
                 string uid = f.Replace(g.appPathUsers, "").Replace(".tid", "");
                 var op = new cOp(ref g, ref l, uid, cOp.eIDType.uid2);
                 op.cert = g.dtNow.AddDays(30);
@@ -340,7 +347,13 @@ namespace CALVETOR
         {
             dlgEditList frmEditDebugInfo = null;
             var frmDewPoint = new dlgAdminDewPoint(ref frmEditDebugInfo, ref g, ref p, ref l);
-            frmDewPoint.ShowDialog(this);
+            if (frmDewPoint.ShowDialog(this) == DialogResult.OK)
+            {
+                p.dewPoint = frmDewPoint._ena;
+                p.limitRH = frmDewPoint._limitRH;
+                p.limitTemp = frmDewPoint._limitTemp;
+                p.save();
+            }
         }
 
         private void btnCamera_Click(object sender, EventArgs e)
@@ -352,7 +365,11 @@ namespace CALVETOR
         private void btnPrint_Click(object sender, EventArgs e)
         {
             var frmPrinter = new dlgAdminPrintTest(ref g, p, ref l);
-            frmPrinter.ShowDialog(this);
+            if (frmPrinter.ShowDialog(this) == DialogResult.OK)
+            {
+                frmPrinter._getP(ref p);
+                p.save();
+            }
         }
 
         private void btnDemoCreateOperators_Click(object sender, EventArgs e)
@@ -389,6 +406,7 @@ namespace CALVETOR
         private void btnIDBadge_Click(object sender, EventArgs e)
         {
             var frm = new dlgAdminIDBadge(ref g, ref p, ref l);
+            frm._restart += _restart;
 
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
@@ -399,6 +417,8 @@ namespace CALVETOR
         private void btnSL_Click(object sender, EventArgs e)
         {
             var frm = new dlgAdminSLStetup(ref g, ref p, ref l);
+            frm._restart += _restart;
+            frm._setSLPref += _setSLPref;
             frm.ShowDialog(this);
         }
 

@@ -155,6 +155,8 @@ namespace CALVETOR
                 dd._todStop += new EventHandler(eventTODStop);
                 dd._simXiRcv += new EventHandler(eventRCVAsycDataXiSim);
                 dd._sn += new EventHandler(eventAdminSNEdit);
+                dd._restart += new EventHandler(eventAdminRestart);
+                dd._setSLPref += new EventHandler(eventSLPrefSet);
 
                 dd.Show();
 

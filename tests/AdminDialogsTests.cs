@@ -58,6 +58,10 @@ namespace CALVETOR.Tests
             cDrive cd = null;
             return new dlgAdmin(ref a.g, ref a.p, ref a.l, ref cd);
         }
+        static void tool(dlg__debug pD, string pItem)
+        {
+            ((ToolStripItem)typeof(dlg__debug).GetField(pItem, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pD)).PerformClick();
+        }
         static void menu(dlgAdmin pDA, string pItem)
         {
             typeof(dlgAdmin).GetMethod("menuClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pDA, new object[] { pItem });
@@ -157,6 +161,54 @@ namespace CALVETOR.Tests
                 Assert.False(a.p.dewPoint);
                 Assert.False(File.Exists(a.g.appPath + "SLPXI.pref"));
             });
+        }
+
+        [Fact]
+        public void ToolbarDewPointAndPrintTestSaveOnOK()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlg__debug dd = new dlg__debug(ref a.g, ref a.p, ref a.l, null);
+                when<dlgAdminDewPoint>(f => { pick("70"); click(f, "lRH"); click(f, "btnSave"); });
+                tool(dd, "dewPointToolStripMenuItem");
+                when<dlgAdminPrintTest>(f => { ((CheckBox)f.Controls.Find("cbxAnalog", true)[0]).Checked = true; click(f, "btnSave"); });
+                tool(dd, "btnDemoPrint");
+                cPrefSLPXi saved = new cPrefSLPXi(a.g.appPath);
+                Assert.Equal(70, saved.limitRH);
+                Assert.True(saved.printAnalog);
+            });
+        }
+
+        [Fact]
+        public void ToolbarSLSaveAndIDResetAreHandedOn()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlg__debug dd = new dlg__debug(ref a.g, ref a.p, ref a.l, null);
+                int set = 0, restarts = 0;
+                dd._setSLPref += (s, e) => set++;
+                dd._restart += (s, e) => restarts++;
+                when<dlgAdminSLStetup>(f => click(f, "btnSave"));
+                tool(dd, "btnSL");
+                when<dlgAdminIDBadge>(f => { when<dlgMessageBox>(m => click(m, "btnYes")); click(f, "bntReset"); click(f, "btnClose"); });
+                tool(dd, "btnIDBadge");
+                Assert.Equal(1, set);
+                Assert.Equal(1, restarts);
+            });
+        }
+
+        [Fact]
+        public void ToolbarOperatorsResetLeavesThePointersAlone()
+        {
+            using (App a = new App())
+            {
+                a.op("1001", "1", "1").save(true);
+                dlg__debug dd = new dlg__debug(ref a.g, ref a.p, ref a.l, null);
+                tool(dd, "operatorsResetToolStripMenuItem");
+                tool(dd, "opPINIDToolStripMenuItem");
+                Assert.Equal(new[] { "1.tid", "1001.uid" }, Directory.GetFiles(a.g.appPathUsers).Select(Path.GetFileName).OrderBy(x => x));
+                Assert.Equal("1001", new cOp(ref a.g, ref a.l, "1", cOp.eIDType.uid2).pin);
+            }
         }
 
         [Fact]

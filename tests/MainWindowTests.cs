@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -35,9 +36,9 @@ namespace CALVETOR.Tests
         }
 
         /// <summary>Parent: runs this test again in a child runner. Child: runs pBody on an STA thread.</summary>
-        static void kiosk(string pTest, Action<Kiosk> pBody)
+        static void kiosk(string pTest, Action<Kiosk> pBody, bool pDev = false)
         {
-            if (Environment.GetEnvironmentVariable("CALVETOR_MW") != pTest) { child(pTest); return; }
+            if (Environment.GetEnvironmentVariable("CALVETOR_MW") != pTest) { child(pTest, pDev); return; }
             Exception err = null;
             Thread t = new Thread(() => { try { Application.DoEvents(); body(pBody); } catch (Exception ex) { err = ex; } });
             t.SetApartmentState(ApartmentState.STA);
@@ -59,7 +60,7 @@ namespace CALVETOR.Tests
             HashSet<Form> done = new HashSet<Form>();
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) => {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x != k.fm && x.Visible && done.Add(x)).ToList())
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x != k.fm && !(x is dlg__debug || x is dlg__debugBW) && x.Visible && done.Add(x)).ToList())
                 {
                     k.seen.Add(d.GetType().Name);
                     if (d is dlgMessageBox) k.msgs.Add(d.Controls.Find("lMessage", true)[0].Text);
@@ -71,13 +72,15 @@ namespace CALVETOR.Tests
             finally { closer.Stop(); k.xi._stop(); k.fm.Close(); k.fm.Dispose(); }
         }
 
-        static void child(string pTest)
+        static void child(string pTest, bool pDev)
         {
             string dir = Path.Combine(Path.GetTempPath(), "calvetor-f-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
                 foreach (string x in Directory.GetFiles(Application.StartupPath)) File.Copy(x, Path.Combine(dir, Path.GetFileName(x)));
+                // With a file named dev in the app folder f opens the debug toolbar.
+                if (pDev) File.WriteAllText(Path.Combine(dir, "dev"), "");
                 ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "xunit.console.exe") + "\" \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CALVETOR.Tests.dll")
                     + "\" -parallel none -noshadow -method CALVETOR.Tests.MainWindowTests." + pTest) { UseShellExecute = false, RedirectStandardOutput = true };
                 si.EnvironmentVariables["CALVETOR_MW"] = pTest;
@@ -169,6 +172,16 @@ namespace CALVETOR.Tests
                 Assert.StartsWith("Access Granted", k.msgs.Single());
                 Assert.True(k.login.Visible);
             });
+        }
+
+        [Fact]
+        public void CamCapturesTheMainWindowBesideTheToolbar()
+        {
+            kiosk(nameof(CamCapturesTheMainWindowBesideTheToolbar), k => {
+                cLang l = (cLang)get(k.fm, "l");
+                click(new dlgAdminCamera(ref k.g, ref k.p, ref l).Controls.Find("btnCapture", true)[0]);
+                using (Bitmap b = new Bitmap(Directory.GetFiles(k.g.appPathScreenCapture).Single())) Assert.Equal(k.fm.Size, b.Size);
+            }, true);
         }
     }
 }
