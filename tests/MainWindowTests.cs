@@ -22,6 +22,11 @@ namespace CALVETOR.Tests
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         static object get(object o, string pName) { return o.GetType().GetField(pName, Any).GetValue(o); }
         static void call(object o, string pName) { o.GetType().GetMethod(pName, Any).Invoke(o, null); }
+        static void raise(object o, string pName) { o.GetType().GetMethod(pName, Any).Invoke(o, new object[] { o, EventArgs.Empty }); }
+        static void set(object o, string pName, object pV) { o.GetType().GetField(pName, Any).SetValue(o, pV); }
+        /// <summary>A 909 command from another thread, while this one runs the window the listener invokes.</summary>
+        static string net(string pCmd) { string r = null; Thread t = new Thread(() => r = NetTests.send(909, pCmd)); t.Start(); pump(() => !t.IsAlive); return r; }
+        static void fire(object o, string pEvent) { ((EventHandler)o.GetType().GetField(pEvent, Any).GetValue(o))(o, EventArgs.Empty); }
         static void click(Control c) { typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty }); }
         static ucKepad kp(Control c) { return c as ucKepad ?? c.Controls.Cast<Control>().Select(kp).FirstOrDefault(k => k != null); }
         static void type(Control pHost, string pKeys) { ucKepad k = kp(pHost); foreach (char c in pKeys) click(k.Controls["btn" + c]); click(k.Controls["btnEnter"]); }
@@ -135,19 +140,20 @@ namespace CALVETOR.Tests
         public void XiResultWithNobodyLoggedInIsSavedAsNoLoginTest()
         {
             kiosk(nameof(XiResultWithNobodyLoggedInIsSavedAsNoLoginTest), k => {
-                passedTest(k);
-                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
-                Assert.True(k.login.Visible);
-                Thread.Sleep(1100); // transaction files are named to the second
+                // Right after start: the first result is judged by the No Login Test requirement.
+                k.p.noLoginTest = "1"; k.p.loginAfterPass = true;
                 // What cBWXi's worker does with an unrequested reply.
                 k.xi._datAsycDataXi = k.g.esc + Pass + k.g.cr;
-                ((EventHandler)typeof(cBWXi).GetField("_rcvAsycDataXi", Any).GetValue(k.xi))(k.xi, EventArgs.Empty);
+                fire(k.xi, "_rcvAsycDataXi");
                 Assert.True(k.panel("pnlResult").Visible);
-                Assert.Equal(2, txs(k.g, ".ETX").Length);
+                Assert.Single(txs(k.g, ".ETX"));
                 string s = k.g.dec(File.ReadAllText(k.g.appFileTxLast));
                 Assert.Contains("type=esd,", s);
                 Assert.Contains(",id1=,id2=,", s);
-                Assert.Contains(",eq=" + k.p.noLoginTest + ",", s);
+                Assert.Contains(",eq=1,", s);
+                Assert.Contains(",overall=Pass", s);
+                // Its pass offers Login.
+                Assert.Equal(50, ((TableLayoutPanel)k.panel("pnlResult").Controls.Find("tlpButtons", true)[0]).ColumnStyles[1].Width);
             });
         }
 
@@ -171,6 +177,10 @@ namespace CALVETOR.Tests
                 click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
                 Assert.StartsWith("Access Granted", k.msgs.Single());
                 Assert.True(k.login.Visible);
+                // The pass is on his record: his next login within the pass time needs no test.
+                type(k.login, "1");
+                Assert.Equal(2, k.msgs.Count(m => m.StartsWith("Access Granted")));
+                Assert.True(k.login.Visible);
             });
         }
 
@@ -182,6 +192,165 @@ namespace CALVETOR.Tests
                 click(new dlgAdminCamera(ref k.g, ref k.p, ref l).Controls.Find("btnCapture", true)[0]);
                 using (Bitmap b = new Bitmap(Directory.GetFiles(k.g.appPathScreenCapture).Single())) Assert.Equal(k.fm.Size, b.Size);
             }, true);
+        }
+
+        [Fact]
+        public void TimeClockInAndOutSaveTimeClockRecords()
+        {
+            kiosk(nameof(TimeClockInAndOutSaveTimeClockRecords), k => {
+                k.p.operationMode = cPrefSLPXi.operationModeType.TimeClock;
+                type(k.login, "1");
+                click(k.panel("pnlTimeClock").Controls.Find("btnIN", true)[0]);
+                Thread.Sleep(1100); // transaction files are named to the second
+                type(k.login, "1");
+                click(k.panel("pnlTimeClock").Controls.Find("btnOut", true)[0]);
+                string[] f = txs(k.g, ".TTX").OrderBy(x => x).ToArray();
+                Assert.Equal(2, f.Length);
+                Assert.EndsWith(",dat=I,", k.g.dec(File.ReadAllText(f[0])));
+                Assert.EndsWith(",dat=O,", k.g.dec(File.ReadAllText(f[1])));
+            });
+        }
+
+        [Fact]
+        public void AccessCodeIsRecorded()
+        {
+            kiosk(nameof(AccessCodeIsRecorded), k => {
+                k.p.operationMode = cPrefSLPXi.operationModeType.AccessControl;
+                k.p.acESDPassCurrent = false; k.p.acCode = true;
+                type(k.login, "1");
+                Assert.True(k.panel("pnlACCode").Visible);
+                type(k.panel("pnlACCode"), "4711");
+                Assert.StartsWith("Access Granted", k.msgs.Single());
+                Assert.Contains(",dat=4711", k.g.dec(File.ReadAllText(txs(k.g, ".ATX").Single())));
+            });
+        }
+
+        [Fact]
+        public void ScannerIsOnAgainAfterAnUnknownId()
+        {
+            kiosk(nameof(ScannerIsOnAgainAfterAnUnknownId), k => {
+                k.p.barcode = true;
+                object bc = get(k.fm, "bwBC");
+                bc.GetType().GetMethod("eventDatRec", Any).Invoke(bc, new object[] { "9999" });
+                Assert.StartsWith("Invalid ID", k.msgs.Single());
+                Assert.EndsWith("ccBWSE655._start", File.ReadAllLines(Directory.GetFiles(k.g.appPathLogs, "*.blog").Single()).Last());
+                bc.GetType().GetMethod("eventDatRec", Any).Invoke(bc, new object[] { "2" });
+                Assert.True(k.panel("pnlBeginTest").Visible);
+                Assert.Equal("A2", k.xi._cmd);
+            });
+        }
+
+        [Fact]
+        public void OperatorsChoiceRunsTheChosenTest()
+        {
+            kiosk(nameof(OperatorsChoiceRunsTheChosenTest), k => {
+                cLang l = (cLang)get(k.fm, "l");
+                cOp o = new cOp(ref k.g, ref l) { uid = "1007", uid2 = "7", ereq = "6", fn = "Ann" };
+                o.save(true);
+                type(k.login, "7");
+                Assert.True(k.panel("pnlOperatorChoice").Visible);
+                click(k.panel("pnlOperatorChoice").Controls.Find("pnlWristOnly", true)[0]);
+                Assert.Equal("A1", k.xi._cmd);
+                k.xi._dat = k.g.esc + Pass + k.g.cr;
+                pump(() => k.panel("pnlResult").Visible);
+                cTX tx = (cTX)get(k.fm, "tx");
+                Assert.Equal(cTX.testTypes.wrist, tx.testType);
+                Assert.Equal(cTX.pfTypes.Pass, tx.pfOverall);
+                // The choice is for this test: the operator keeps requirement 6.
+                Assert.True(o.getUser(ref k.p, "7"));
+                Assert.Equal("6", o.ereq);
+            });
+        }
+
+        /// <summary>The command waits for the Xi worker, or its comm log shows it tried it on this machine's missing Xi.</summary>
+        static bool asked(Kiosk k, string pCmd) { return k.xi._cmd == pCmd || Directory.GetFiles(k.g.appPathLogs, "*.comlog").Any(x => File.ReadAllText(x).Contains("Command: " + pCmd)); }
+
+        [Fact]
+        public void TemperatureIsReadForThAndEveryTempFreqMinutes()
+        {
+            kiosk(nameof(TemperatureIsReadForThAndEveryTempFreqMinutes), k => {
+                k.p.netIPAddress = "127.0.0.1"; k.p.netMac = "020000000001"; k.p.diagLogCom = true;
+                call(k.fm, "bwNetProStart");
+                try
+                {
+                    Assert.Equal(",", net("TH"));
+                    Assert.True(asked(k, "T") && k.fm.Visible);
+                }
+                finally { call(k.fm, "bwNetProStop"); }
+                foreach (string x in Directory.GetFiles(k.g.appPathLogs, "*.comlog")) File.Delete(x);
+                set(k.fm, "dtNextTimerDay", k.g.dtNow.AddDays(1));
+                set(k.fm, "dtNextTimerMinute", k.g.dtNow.AddSeconds(-1));
+                raise(k.fm, "timerDHM_Tick");
+                pump(() => asked(k, "T"));
+                Assert.True(asked(k, "T"));
+            });
+        }
+
+        [Fact]
+        public void AdminSavesSendTheSettingsToTheXi()
+        {
+            kiosk(nameof(AdminSavesSendTheSettingsToTheXi), k => {
+                k.p.volBuz = 2;
+                raise(k.fm, "eventSLPrefSet");
+                Assert.Same(k.p, get(k.fm, "p"));
+                Assert.Equal(k.p.updateXi, k.xi._cmd);
+                k.xi._cmd = "";
+                raise(k.fm, "eventAdminSetRelay");
+                Assert.Equal(k.p.updateXi, k.xi._cmd);
+            });
+        }
+
+        [Fact]
+        public void FootPlateTestShowsTheXiAnswer()
+        {
+            kiosk(nameof(FootPlateTestShowsTheXiAnswer), k => {
+                raise(k.fm, "eventFootPlateTest");
+                Assert.Equal("E", k.xi._cmd);
+                k.xi._dat = k.g.esc + "E0" + k.g.cr;
+                fire(k.xi, "_footPlateStatusGot");
+                Assert.Equal("Foot Plate Enabled", k.msgs.Single());
+            });
+        }
+
+        [Fact]
+        public void DailyRestartEarlierThanNowComesTomorrow()
+        {
+            kiosk(nameof(DailyRestartEarlierThanNowComesTomorrow), k => {
+                k.p.restarttod = k.g.dtNow.AddMinutes(-2).ToString("HH:mm");
+                k.p.save();
+                raise(k.fm, "eventRestartTOD");
+                Assert.True((DateTime)get(k.fm, "dtRestartNext") > k.g.dtNow);
+            });
+        }
+
+        [Fact]
+        public void HoursOfOperationAreCheckedEachMinute()
+        {
+            kiosk(nameof(HoursOfOperationAreCheckedEachMinute), k => {
+                k.p.hoursena = true; k.p.hours = "00:00-00:00"; // closed all day
+                set(k.fm, "dtDailyCkeck", k.g.dtNow);
+                set(k.fm, "dtNextTimerDay", k.g.dtNow.AddDays(1));
+                set(k.fm, "dtNextTimerMinute", k.g.dtNow.AddSeconds(-1));
+                raise(k.fm, "timerDHM_Tick");
+                Assert.Contains("dlgDisable", k.seen);
+            });
+        }
+
+        [Fact]
+        public void TimesetSetsTheClockOnce()
+        {
+            kiosk(nameof(TimesetSetsTheClockOnce), k => {
+                string log = Environment.GetEnvironmentVariable("CALVETOR_STUB_LOG");
+                Func<int> reboots = () => File.Exists(log) ? File.ReadAllLines(log).Count(x => x.StartsWith("reboot")) : 0;
+                int before = reboots();
+                k.p.netIPAddress = "127.0.0.1"; k.p.netMac = "020000000001";
+                call(k.fm, "bwNetProStart");
+                try { Assert.Equal("A", net("timeset|2026-12-13 10:00:00")); }
+                finally { call(k.fm, "bwNetProStop"); }
+                pump(() => reboots() > before);
+                Thread.Sleep(1000); Application.DoEvents();
+                Assert.Equal(before + 1, reboots());
+            });
         }
     }
 }
