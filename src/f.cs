@@ -219,7 +219,8 @@ namespace CALVETOR
                 catch { }
                 try
                 {
-                    dDisable.Dispose();
+                    // The screen closes itself: disposed here, inside its own click, it would take the
+                    // admin menu down with it under Mono.
                     dDisable = null;
                 }
                 catch
@@ -912,8 +913,6 @@ namespace CALVETOR
                 bwNet._datRecv += new EventHandler(eventTemp);
                 bwNet._datSend += new EventHandler(eventTemp);
                 bwNet._deleteLogs += new EventHandler(eventTemp);
-                bwNet._disable += new EventHandler(eventDisable);
-                bwNet._enable += new EventHandler(eventEnable);
                 bwNet._err += new EventHandler(eventTemp);
                 bwNet._factorySetupEnd += new EventHandler(eventFactorySetupEnd);
                 bwNet._infoRecv += new EventHandler(eventNetInfoRec);
@@ -1356,7 +1355,7 @@ namespace CALVETOR
             if (this.InvokeRequired)
             {
                 EventHandler d = new EventHandler(eventDisable);
-                this.Invoke(d, new object[] { sender, e });
+                this.BeginInvoke(d, new object[] { sender, e });
             }
             else
             {
@@ -1385,9 +1384,10 @@ namespace CALVETOR
             dt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, 0);
             dtEnable = dt;
             System.IO.File.Delete(g.appFileET);
-            dlgDisable dd = new dlgDisable( ref g, ref p, ref l, this.dtEnable);
-            dd._disableAdminOverride += new EventHandler(eventDisableAdminOverride);
-            dd.ShowDialog( this);
+            dDisable = new dlgDisable( ref g, ref p, ref l, this.dtEnable);
+            dDisable._disableAdminOverride += new EventHandler(eventDisableAdminOverride);
+            dDisable.ShowDialog( this);
+            ddDisable();
         }
 
         private void checkDisable()

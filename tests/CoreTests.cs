@@ -134,7 +134,7 @@ namespace CALVETOR.Tests
 
     public class NetTests
     {
-        static string send(int pPort, string pCmd)
+        internal static string send(int pPort, string pCmd)
         {
             using (TcpClient c = new TcpClient("127.0.0.1", pPort))
             {

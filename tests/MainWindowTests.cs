@@ -30,7 +30,7 @@ namespace CALVETOR.Tests
         class Kiosk
         {
             public f fm; public cG g; public cPrefSLPXi p; public cBWXi xi; public Control login;
-            public List<string> seen = new List<string>(), msgs = new List<string>();
+            public List<string> seen = new List<string>(), msgs = new List<string>(), keep = new List<string>();
             public Control panel(string pName) { return (Control)get(fm, pName); }
         }
 
@@ -63,7 +63,7 @@ namespace CALVETOR.Tests
                 {
                     k.seen.Add(d.GetType().Name);
                     if (d is dlgMessageBox) k.msgs.Add(d.Controls.Find("lMessage", true)[0].Text);
-                    if (d is dlgAdminLogin) type(d, k.p.adminCode); else d.Close();
+                    if (d is dlgAdminLogin) type(d, k.p.adminCode); else if (!k.keep.Contains(d.GetType().Name)) d.Close();
                 }
             };
             closer.Start();
@@ -158,6 +158,21 @@ namespace CALVETOR.Tests
             });
         }
     
+        [Fact]
+        public void RemoteEnableEndsARemoteDisable()
+        {
+            kiosk(nameof(RemoteEnableEndsARemoteDisable), k => {
+                k.p.netIPAddress = "127.0.0.1"; k.p.netMac = "020000000001"; k.keep.Add("dlgDisable");
+                call(k.fm, "bwNetProStart");
+                string got = null;
+                new Thread(() => { NetTests.send(909, "disable|" + k.g.dtNow.AddDays(1).ToString("yyyyMMddHHmmss")); Thread.Sleep(1000); got = NetTests.send(909, "enable|"); }).Start();
+                pump(() => got != null && k.login.Visible);
+                Assert.Equal("A", got);
+                Assert.Equal(new[] { "dlgDisable" }, k.seen);
+                Assert.Empty(Application.OpenForms.OfType<dlgDisable>());
+            });
+        }
+
         [Fact]
         public void AccessControlGrantsAccessAfterAPassedTest()
         {
