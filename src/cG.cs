@@ -355,7 +355,8 @@ namespace CALVETOR
         public string dgColNames(DataGridView pDG, string pSep) { return string.Join(pSep, pDG.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)); }
         public void dgFillLastVisibleCol(DataGridView pDG)
         {
-            DataGridViewColumn c = pDG.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+            // Mono's GetLastColumn finds no column, so the last visible one is looked up here.
+            DataGridViewColumn c = pDG.Columns.Cast<DataGridViewColumn>().LastOrDefault(x => x.Visible);
             if (c != null) c.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
         #endregion

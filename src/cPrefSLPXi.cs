@@ -1102,6 +1102,7 @@ namespace CALVETOR
                         if (sL == ps(p.diagLogCom)) { diagLogCom = (sV == bTrue); continue; }
                         if (sL == ps(p.diagLogHID)) { diagLogHID = (sV == bTrue); continue; }
                         if (sL == ps(p.diagLogNet)) { diagLogNet = (sV == bTrue); continue; }
+                        if (sL == ps(p.diagLogTouch)) { diagLogTouch = (sV == bTrue); continue; }
 
                         if (sL == ps(p.esdOverride)) { esdOverride = (sV == bTrue); continue; }
                         if (sL == ps(p.footPlate)) { footPlate = (sV == bTrue); continue; }
@@ -1335,7 +1336,9 @@ namespace CALVETOR
             s += getLine(p.dewPoint, dewPoint);
             s += getLine(p.diagLogBarcode, diagLogBarcode);
             s += getLine(p.diagLogCom, diagLogCom);
+            s += getLine(p.diagLogHID, diagLogHID);
             s += getLine(p.diagLogNet, diagLogNet);
+            s += getLine(p.diagLogTouch, diagLogTouch);
             s += getLine(p.esdOverride, esdOverride);
             s += getLine(p.footPlate, footPlate);
             s += getLine(p.footPlateVer, footPlateVer);

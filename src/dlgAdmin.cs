@@ -68,6 +68,7 @@ namespace CALVETOR {
       menuAdd("SmartLog Setup", mitems.slsetup, dtR);
       menuAdd(l.c("Temp / Timers"), mitems.timersvol, dtR);
       menuAdd(l.c("Versions"), mitems.versions, dtR);
+      menuAdd("License", mitems.license, dtR);
       g.dgFormat(dgL, dtL, lFont.Font, g.pad4); g.dgFormat(dgR, dtR, lFont.Font, g.pad4);
       foreach(DataGridView dgH in dgs) {
         foreach(DataGridViewRow dgR in dgH.Rows) {

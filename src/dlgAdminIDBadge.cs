@@ -216,12 +216,12 @@ namespace CALVETOR
                 case cPrefSLPXi.p.idStart:
                     // Offers start positions from 1 to 50.
                     ints.Clear(); for (int idss = 1; idss < 51;idss++){ints.Add(idss.ToString());}
-                    currCell.Value = g.getValueBool(ref el, ref l, currVal,  ints, currType, this, ref p.footPlate, _toReset);
+                    currCell.Value = g.getValue(ref el, ref l, currVal, ints, currType, this, _toReset);
                     break;
                 case cPrefSLPXi.p.idLength:
                     // Offers lengths from 4 to 22.
                     ints.Clear(); for (int idssl = 4; idssl < 23; idssl++) { ints.Add(idssl.ToString()); }
-                    currCell.Value = g.getValueBool(ref el, ref l, currVal, ints, currType, this, ref p.footPlate, _toReset);
+                    currCell.Value = g.getValue(ref el, ref l, currVal, ints, currType, this, _toReset);
                     break;
             }
             clear();
@@ -310,6 +310,8 @@ namespace CALVETOR
             toReset();
             // A flag is saved as true only when the cell text equals the translated Enabled
             // exactly.
+            p.loginTestID = getvalue(cPrefSLPXi.p.loginTestID) == l.c("Enabled");
+            p.loginUserID = getvalue(cPrefSLPXi.p.loginUserID) == l.c("Enabled");
             p.loginUnknown = getvalue(cPrefSLPXi.p.loginUnknown) == l.c("Enabled");
             p.rkeypad = getvalue(cPrefSLPXi.p.rkeypad) == l.c("Enabled");
             p.rserial = getvalue(cPrefSLPXi.p.rserial) == l.c("Enabled");
@@ -339,6 +341,20 @@ namespace CALVETOR
             if (g.mbyesno("Reset SmartLog to Factory Defaults??\n\n" + l.c("Restart Required"), "Question") != DialogResult.Yes) { return; }
             toReset();
             cPrefSLPXi pc = new cPrefSLPXi();
+            p.loginTestID = pc.loginTestID;
+            p.loginUserID = pc.loginUserID;
+            p.loginUnknown = pc.loginUnknown;
+            p.touchDisable = pc.touchDisable;
+            p.unknownShowID = pc.unknownShowID;
+            p.unknownShowNothing = pc.unknownShowNothing;
+            p.unknownShowUnknown = pc.unknownShowUnknown;
+            p.rhid = pc.rhid;
+            p.barcode = pc.barcode;
+            p.rserial = pc.rserial;
+            p.rkeypad = pc.rkeypad;
+            p.idStart = pc.idStart;
+            p.idLength = pc.idLength;
+            p.pinChecking = pc.pinChecking;
             p.save();
             this._restart(this, e);
         }

@@ -37,17 +37,17 @@ namespace CALVETOR
 
             // Each stored record is one file, counted by its extension. The counts are taken once,
             // at construction, so they do not change while the dialog is open.
-            add("Access Control", Directory.GetFiles(g.appPathTxs, "*.ATX").Count(), dtl);
-            add("ESD Test", Directory.GetFiles(g.appPathTxs, "*.ETX").Count(), dtl);
-            add("Time Clock", Directory.GetFiles(g.appPathTxs, "*.TTX").Count(), dtl);
-            add("Admin Login", Directory.GetFiles(g.appPathTxs, "*.MTX").Count(), dtl);
+            add("Access Control", g.FileCount(g.appPathTxs, ".ATX"), dtl);
+            add("ESD Test", g.FileCount(g.appPathTxs, ".ETX"), dtl);
+            add("Time Clock", g.FileCount(g.appPathTxs, ".TTX"), dtl);
+            add("Admin Login", g.FileCount(g.appPathTxs, ".MTX"), dtl);
 
-            add("PIN Change", Directory.GetFiles(g.appPathTxs, "*.PTX").Count(), dtr);
-            add("Unknown ID", Directory.GetFiles(g.appPathTxs, "*.UTX").Count(), dtr);
-            add("Operator Badge Count", Directory.GetFiles(g.appPathUsers, "*.tid").Count(), dtr);
-            add("Operator ID Count", Directory.GetFiles(g.appPathUsers, "*.uid").Count(), dtr);
+            add("PIN Change", g.FileCount(g.appPathTxs, ".PTX"), dtr);
+            add("Unknown ID", g.FileCount(g.appPathTxs, ".UTX"), dtr);
+            add("Operator Badge Count", g.FileCount(g.appPathUsers, ".tid"), dtr);
+            add("Operator ID Count", g.FileCount(g.appPathUsers, ".uid"), dtr);
 
-            add("Transaction Count", g.FileReadAllText("tx_count"), dtc);
+            add("Transaction Count", g.txMeter, dtc);
             string hrs = g.FileReadAllText("hr_count");
             // An empty hr_count skips the numeric conversion and shows a placeholder instead.
             if (hrs == "")

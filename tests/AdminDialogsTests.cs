@@ -25,7 +25,7 @@ namespace CALVETOR.Tests
             if (err != null) throw new Exception("UI thread", err);
         }
         /// <summary>Once a T is shown, does pA with it.</summary>
-        static void when<T>(Action<T> pA) where T : Form
+        internal static void when<T>(Action<T> pA) where T : Form
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) =>
@@ -47,18 +47,24 @@ namespace CALVETOR.Tests
                 d.DialogResult = DialogResult.OK;
             });
         }
-        static void click(Form pF, string pName)
+        internal static void click(Form pF, string pName)
         {
             Control c = pF.Controls.Find(pName, true)[0];
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
+        static void cell(Form pF, string pGrid, int pRow)
+        {
+            DataGridView dg = (DataGridView)pF.Controls.Find(pGrid, true)[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dg, new object[] { new DataGridViewCellEventArgs(1, pRow) });
+        }
+        static string[] vals(Form pF, string pGrid) { return ((DataGridView)pF.Controls.Find(pGrid, true)[0]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToArray(); }
         static ucTime time(Form pF) { return (ucTime)pF.Controls.Find("ucTM", true)[0]; }
         static dlgAdmin admin(App a)
         {
             cDrive cd = null;
             return new dlgAdmin(ref a.g, ref a.p, ref a.l, ref cd);
         }
-        static void menu(dlgAdmin pDA, string pItem)
+        internal static void menu(dlgAdmin pDA, string pItem)
         {
             typeof(dlgAdmin).GetMethod("menuClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pDA, new object[] { pItem });
         }
@@ -179,9 +185,74 @@ namespace CALVETOR.Tests
             using (App a = new App()) ui(() =>
             {
                 dlgAdmin da = admin(a);
-                when<dlgDiagLogs>(f => { ((CheckBox)f.Controls.Find("cbxCom", true)[0]).Checked = true; click(f, "btnSave"); });
+                when<dlgDiagLogs>(f => { foreach (string c in new[] { "cbxCom", "cbxHID", "cbxTouch" }) ((CheckBox)f.Controls.Find(c, true)[0]).Checked = true; click(f, "btnSave"); });
                 menu(da, "diaglogs");
-                Assert.True(new cPrefSLPXi(a.g.appPath).diagLogCom);
+                cPrefSLPXi p = new cPrefSLPXi(a.g.appPath);
+                Assert.True(p.diagLogCom && p.diagLogHID && p.diagLogTouch);
+            });
+        }
+
+        [Fact]
+        public void StoredDataShowsZerosBeforeTheFirstTransaction()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                string[] got = null;
+                when<dlgAdminStoredData>(f => { got = vals(f, "dgL").Concat(vals(f, "dgR")).Concat(vals(f, "dgC").Take(1)).ToArray(); click(f, "btnClose"); });
+                menu(admin(a), "storeddata");
+                Assert.All(got, v => Assert.Equal("0", v));
+            });
+        }
+
+        [Fact]
+        public void IdBadgeSavesEachRowAndResetsItsOwnSettings()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                int restarts = 0;
+                da._restart += (s, e) => restarts++;
+                when<dlgAdminIDBadge>(f =>
+                {
+                    pick("5"); cell(f, "dgL", 4);            // ID Start
+                    pick("Enabled"); cell(f, "dgR", 1);      // Login Operator ID
+                    pick("Disabled"); cell(f, "dgR", 0);     // Login Badge
+                    click(f, "btnSave");
+                });
+                menu(da, "idbadge");
+                cPrefSLPXi p = new cPrefSLPXi(a.g.appPath);
+                Assert.Equal(5, p.idStart);
+                Assert.True(p.loginUserID && p.footPlate);
+                Assert.False(p.loginTestID);
+                when<dlgAdminIDBadge>(f =>
+                {
+                    when<dlgMessageBox>(m => click(m, "btnYes"));
+                    click(f, "bntReset"); click(f, "btnClose");
+                });
+                menu(da, "idbadge");
+                p = new cPrefSLPXi(a.g.appPath);
+                Assert.Equal(1, restarts);
+                Assert.Equal(1, p.idStart);
+                Assert.True(p.loginTestID && !p.loginUserID);
+            });
+        }
+
+        [Fact]
+        public void LicenseRowShowsTheLicence()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                string msg = null;
+                when<dlgAdmin>(d =>
+                {
+                    DataGridView dg = (DataGridView)d.Controls.Find("dgR", true)[0];
+                    when<dlgMessageBox>(m => { msg = m.Controls.Find("lMessage", true)[0].Text; m.Close(); });
+                    cell(d, "dgR", dg.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "license").Index);
+                    d.Close();
+                });
+                da.ShowDialog();
+                Assert.Contains("Licensed = False", msg);
             });
         }
     }

@@ -174,6 +174,19 @@ namespace CALVETOR.Tests
         }
 
         [Fact]
+        public void LastTestValuesFillTheGrid()
+        {
+            kiosk(nameof(LastTestValuesFillTheGrid), k => {
+                passedTest(k);
+                k.keep.Add("dlgLastTest");
+                int[] w = null;
+                AdminDialogsTests.when<dlgLastTest>(d => { DataGridView dg = (DataGridView)d.Controls.Find("dg", true)[0]; w = new[] { dg.Columns[0].Width, dg.Columns[1].Width, dg.ClientSize.Width }; d.Close(); });
+                call(k.fm, "showLastTestDLG");
+                Assert.InRange(w[0] + w[1], w[2] - 4, w[2]);
+            });
+        }
+
+        [Fact]
         public void AccessControlGrantsAccessAfterAPassedTest()
         {
             kiosk(nameof(AccessControlGrantsAccessAfterAPassedTest), k => {
