@@ -166,6 +166,7 @@ namespace CALVETOR {
             }
             // Saving must come before reboot, or the new language would not survive the restart.
             p.save();
+            _setLanguage(this, e);
             lang();
 
             if ( g.isWindows ) {

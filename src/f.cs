@@ -483,7 +483,8 @@ namespace CALVETOR
             }
             else
             {
-                p = new cPrefSLPXi(g.appPath);
+                // The panels and dialogs share this p, so the saved language is read into it.
+                p.language = new cPrefSLPXi(g.appPath).language;
                 l = new cLang(ref g, ref p);
 
                 g.mb("language=" + p.language.ToString());

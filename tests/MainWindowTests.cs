@@ -78,6 +78,7 @@ namespace CALVETOR.Tests
             try
             {
                 foreach (string x in Directory.GetFiles(Application.StartupPath)) File.Copy(x, Path.Combine(dir, Path.GetFileName(x)));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language.txt"), Path.Combine(dir, "language.txt")); // the program's own output holds it
                 ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "xunit.console.exe") + "\" \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CALVETOR.Tests.dll")
                     + "\" -parallel none -noshadow -method CALVETOR.Tests.MainWindowTests." + pTest) { UseShellExecute = false, RedirectStandardOutput = true };
                 si.EnvironmentVariables["CALVETOR_MW"] = pTest;
@@ -170,6 +171,24 @@ namespace CALVETOR.Tests
                 Assert.Equal("A", got);
                 Assert.Equal(new[] { "dlgDisable" }, k.seen);
                 Assert.Empty(Application.OpenForms.OfType<dlgDisable>());
+            });
+        }
+
+        [Fact]
+        public void GermanChosenInTheAdminMenuShowsOnTheLoginScreen()
+        {
+            kiosk(nameof(GermanChosenInTheAdminMenuShowsOnTheLoginScreen), k => {
+                k.keep.AddRange(new[] { "dlgAdmin", "dlgAdminLanguage" });
+                AdminDialogsTests.when<dlgAdmin>(d => {
+                    AdminDialogsTests.when<dlgAdminLanguage>(dl => {
+                        ((RadioButton)dl.Controls.Find("rbGerman", true)[0]).Checked = true;
+                        AdminDialogsTests.click(dl, "btnSave"); AdminDialogsTests.click(dl, "btnCancel");
+                    });
+                    AdminDialogsTests.menu(d, "language"); d.Close();
+                });
+                type(k.login, k.p.adminCode);
+                Assert.Contains("language=German", k.msgs);
+                Assert.Equal("ID eingeben oder scannen", k.login.Controls.Find("lPrompt", true)[0].Text);
             });
         }
 
