@@ -220,7 +220,8 @@ namespace CALVETOR
                 catch { }
                 try
                 {
-                    dDisable.Dispose();
+                    // The screen closes itself: disposed here, inside its own click, it would take the
+                    // admin menu down with it under Mono.
                     dDisable = null;
                 }
                 catch
@@ -464,7 +465,8 @@ namespace CALVETOR
             }
             else
             {
-                p = new cPrefSLPXi(g.appPath);
+                // The panels and dialogs share this p, so the saved language is read into it.
+                p.language = new cPrefSLPXi(g.appPath).language;
                 l = new cLang(ref g, ref p);
 
                 g.mb("language=" + p.language.ToString());
@@ -895,8 +897,6 @@ namespace CALVETOR
                 bwNet._datRecv += new EventHandler(eventTemp);
                 bwNet._datSend += new EventHandler(eventTemp);
                 bwNet._deleteLogs += new EventHandler(eventTemp);
-                bwNet._disable += new EventHandler(eventDisable);
-                bwNet._enable += new EventHandler(eventEnable);
                 bwNet._err += new EventHandler(eventTemp);
                 bwNet._factorySetupEnd += new EventHandler(eventFactorySetupEnd);
                 bwNet._infoRecv += new EventHandler(eventNetInfoRec);
@@ -1340,7 +1340,7 @@ namespace CALVETOR
             if (this.InvokeRequired)
             {
                 EventHandler d = new EventHandler(eventDisable);
-                this.Invoke(d, new object[] { sender, e });
+                this.BeginInvoke(d, new object[] { sender, e });
             }
             else
             {
@@ -1369,9 +1369,10 @@ namespace CALVETOR
             dt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, 0);
             dtEnable = dt;
             System.IO.File.Delete(g.appFileET);
-            dlgDisable dd = new dlgDisable( ref g, ref p, ref l, this.dtEnable);
-            dd._disableAdminOverride += new EventHandler(eventDisableAdminOverride);
-            dd.ShowDialog( this);
+            dDisable = new dlgDisable( ref g, ref p, ref l, this.dtEnable);
+            dDisable._disableAdminOverride += new EventHandler(eventDisableAdminOverride);
+            dDisable.ShowDialog( this);
+            ddDisable();
         }
 
         private void checkDisable()

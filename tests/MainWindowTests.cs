@@ -36,7 +36,7 @@ namespace CALVETOR.Tests
         class Kiosk
         {
             public f fm; public cG g; public cPrefSLPXi p; public cBWXi xi; public Control login;
-            public List<string> seen = new List<string>(), msgs = new List<string>();
+            public List<string> seen = new List<string>(), msgs = new List<string>(), keep = new List<string>();
             public Control panel(string pName) { return (Control)get(fm, pName); }
         }
 
@@ -69,7 +69,7 @@ namespace CALVETOR.Tests
                 {
                     k.seen.Add(d.GetType().Name);
                     if (d is dlgMessageBox) k.msgs.Add(d.Controls.Find("lMessage", true)[0].Text);
-                    if (d is dlgAdminLogin) type(d, k.p.adminCode); else d.Close();
+                    if (d is dlgAdminLogin) type(d, k.p.adminCode); else if (!k.keep.Contains(d.GetType().Name)) d.Close();
                 }
             };
             closer.Start();
@@ -86,6 +86,7 @@ namespace CALVETOR.Tests
                 foreach (string x in Directory.GetFiles(Application.StartupPath)) File.Copy(x, Path.Combine(dir, Path.GetFileName(x)));
                 // With a file named dev in the app folder f opens the debug toolbar.
                 if (pDev) File.WriteAllText(Path.Combine(dir, "dev"), "");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language.txt"), Path.Combine(dir, "language.txt")); // the program's own output holds it
                 ProcessStartInfo si = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "xunit.console.exe") + "\" \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CALVETOR.Tests.dll")
                     + "\" -parallel none -noshadow -method CALVETOR.Tests.MainWindowTests." + pTest) { UseShellExecute = false, RedirectStandardOutput = true };
                 si.EnvironmentVariables["CALVETOR_MW"] = pTest;
@@ -167,6 +168,52 @@ namespace CALVETOR.Tests
             });
         }
     
+        [Fact]
+        public void RemoteEnableEndsARemoteDisable()
+        {
+            kiosk(nameof(RemoteEnableEndsARemoteDisable), k => {
+                k.p.netIPAddress = "127.0.0.1"; k.p.netMac = "020000000001"; k.keep.Add("dlgDisable");
+                call(k.fm, "bwNetProStart");
+                string got = null;
+                new Thread(() => { NetTests.send(909, "disable|" + k.g.dtNow.AddDays(1).ToString("yyyyMMddHHmmss")); Thread.Sleep(1000); got = NetTests.send(909, "enable|"); }).Start();
+                pump(() => got != null && k.login.Visible);
+                Assert.Equal("A", got);
+                Assert.Equal(new[] { "dlgDisable" }, k.seen);
+                Assert.Empty(Application.OpenForms.OfType<dlgDisable>());
+            });
+        }
+
+        [Fact]
+        public void GermanChosenInTheAdminMenuShowsOnTheLoginScreen()
+        {
+            kiosk(nameof(GermanChosenInTheAdminMenuShowsOnTheLoginScreen), k => {
+                k.keep.AddRange(new[] { "dlgAdmin", "dlgAdminLanguage" });
+                AdminDialogsTests.when<dlgAdmin>(d => {
+                    AdminDialogsTests.when<dlgAdminLanguage>(dl => {
+                        ((RadioButton)dl.Controls.Find("rbGerman", true)[0]).Checked = true;
+                        AdminDialogsTests.click(dl, "btnSave"); AdminDialogsTests.click(dl, "btnCancel");
+                    });
+                    AdminDialogsTests.menu(d, "language"); d.Close();
+                });
+                type(k.login, k.p.adminCode);
+                Assert.Contains("language=German", k.msgs);
+                Assert.Equal("ID eingeben oder scannen", k.login.Controls.Find("lPrompt", true)[0].Text);
+            });
+        }
+
+        [Fact]
+        public void LastTestValuesFillTheGrid()
+        {
+            kiosk(nameof(LastTestValuesFillTheGrid), k => {
+                passedTest(k);
+                k.keep.Add("dlgLastTest");
+                int[] w = null;
+                AdminDialogsTests.when<dlgLastTest>(d => { DataGridView dg = (DataGridView)d.Controls.Find("dg", true)[0]; w = new[] { dg.Columns[0].Width, dg.Columns[1].Width, dg.ClientSize.Width }; d.Close(); });
+                call(k.fm, "showLastTestDLG");
+                Assert.InRange(w[0] + w[1], w[2] - 4, w[2]);
+            });
+        }
+
         [Fact]
         public void AccessControlGrantsAccessAfterAPassedTest()
         {
