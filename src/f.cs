@@ -1912,6 +1912,7 @@ namespace CALVETOR
             }
             else
             {
+                op = null;
                 setPanel(panels.login);
             }
         }
@@ -1925,6 +1926,7 @@ namespace CALVETOR
             }
             else
             {
+                op = null;
                 setPanel(panels.login);
             }
         }

@@ -171,11 +171,13 @@ namespace CALVETOR
 
         private void btn_Click(object sender, EventArgs e)
         {
+            timer1.Stop();
             _close.Invoke(this, e);
         }
 
         private void btnLogin_Click(object sender, EventArgs e)
         {
+            timer1.Stop();
             dlgLoginAfterPass softLogin = new dlgLoginAfterPass(ref g, ref p, ref l, ref tx);
             // Only OK from the dialog raises _loginAfterPass; any other result closes this screen.
             if (softLogin.ShowDialog(this) == DialogResult.OK)
@@ -190,6 +192,7 @@ namespace CALVETOR
 
         private void btnClose_Click(object sender, EventArgs e)
         {
+            timer1.Stop();
             _close.Invoke(this, e);
         }
 

@@ -232,6 +232,32 @@ namespace CALVETOR.Tests
         }
 
         [Fact]
+        public void ResultClosedByItsButtonLeavesTheNextTestRunning()
+        {
+            kiosk(nameof(ResultClosedByItsButtonLeavesTheNextTestRunning), k => {
+                k.p.timerLoginAfterPass = 1;
+                passedTest(k);
+                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
+                type(k.login, "2");
+                Stopwatch sw = Stopwatch.StartNew();
+                pump(() => sw.ElapsedMilliseconds > 2000);
+                Assert.True(k.panel("pnlBeginTest").Visible);
+            });
+        }
+
+        [Fact]
+        public void ResultAfterACancelledTestIsNobodys()
+        {
+            kiosk(nameof(ResultAfterACancelledTestIsNobodys), k => {
+                type(k.login, "1");
+                click(k.panel("pnlBeginTest").Controls.Find("btnCancel", true)[0]);
+                k.xi._datAsycDataXi = k.g.esc + Pass + k.g.cr;
+                fire(k.xi, "_rcvAsycDataXi");
+                Assert.Contains(",id1=,id2=,", k.g.dec(File.ReadAllText(k.g.appFileTxLast)));
+            });
+        }
+
+        [Fact]
         public void CamCapturesTheMainWindowBesideTheToolbar()
         {
             kiosk(nameof(CamCapturesTheMainWindowBesideTheToolbar), k => {
