@@ -257,17 +257,16 @@ namespace CALVETOR
 
         #region ESD levels and requirements
         // Limit labels by level number; the foot plate variant "A" or "B" changes the low limits.
-        private List<string> esdLevels(bool pWrist, bool pLow, string pFPVer)
+        public List<string> EsdLevelList(bool pWrist, bool pLow, string pFPVer)
         {
             if (!pLow) return pWrist ? new List<string> { "10 MΩ", "35 MΩ" } : new List<string> { "10 MΩ", "35 MΩ", "100 MΩ", "1 GΩ" };
             if (pFPVer.StartsWith("B")) return new List<string> { "100 KΩ", "200 KΩ" };
             if (!pWrist && pFPVer.StartsWith("A")) return new List<string> { "10 KΩ", "750 KΩ" };
             return new List<string> { "100 KΩ", "750 KΩ" };
         }
-        public List<string> EsdLevelList(bool pWrist, bool pLow, string pFPVer) { return esdLevels(pWrist, pLow, pFPVer); }
         public string nToEsdLevel(bool pWrist, bool pLow, string pN)
         {
-            List<string> ls = esdLevels(pWrist, pLow, "");
+            List<string> ls = EsdLevelList(pWrist, pLow, "");
             int i = toInt(pN);
             return (i >= 0 && i < ls.Count) ? ls[i] : "";
         }
@@ -275,7 +274,7 @@ namespace CALVETOR
         {
             foreach (string v in new string[] { "", "A", "B" })
             {
-                int i = esdLevels(pWrist, pLow, v).IndexOf(pLevel);
+                int i = EsdLevelList(pWrist, pLow, v).IndexOf(pLevel);
                 if (i >= 0) return i.ToString();
             }
             return "0";
