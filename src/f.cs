@@ -1913,6 +1913,7 @@ namespace CALVETOR
             else
             {
                 op = null;
+                clockIn = false;
                 setPanel(panels.login);
             }
         }
@@ -1927,6 +1928,7 @@ namespace CALVETOR
             else
             {
                 op = null;
+                clockIn = false;
                 setPanel(panels.login);
             }
         }

@@ -258,6 +258,29 @@ namespace CALVETOR.Tests
         }
 
         [Fact]
+        public void ClockedInOnlyAfterACompletedClockInTest()
+        {
+            kiosk(nameof(ClockedInOnlyAfterACompletedClockInTest), k => {
+                k.p.operationMode = cPrefSLPXi.operationModeType.TimeClock;
+                k.p.timeClockESDTest = true;
+                type(k.login, "1");
+                click(k.panel("pnlTimeClock").Controls.Find("btnESDTest", true)[0]);
+                click(k.panel("pnlBeginTest").Controls.Find("btnCancel", true)[0]);
+                k.p.operationMode = cPrefSLPXi.operationModeType.ESDTest;
+                passedTest(k);
+                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
+                Assert.Empty(k.msgs);
+                k.p.operationMode = cPrefSLPXi.operationModeType.TimeClock;
+                type(k.login, "1");
+                click(k.panel("pnlTimeClock").Controls.Find("btnESDTest", true)[0]);
+                k.xi._dat = k.g.esc + Pass + k.g.cr;
+                pump(() => k.panel("pnlResult").Visible);
+                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
+                Assert.StartsWith("Abbott, Robert", k.msgs.Single());
+            });
+        }
+
+        [Fact]
         public void CamCapturesTheMainWindowBesideTheToolbar()
         {
             kiosk(nameof(CamCapturesTheMainWindowBesideTheToolbar), k => {
