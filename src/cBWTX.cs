@@ -69,7 +69,7 @@ namespace CALVETOR
             psx = pPSX;
             if (psx.netMac == "" | psx.netIPAddress == "")
             {
-                nic = NetworkInterface.GetAllNetworkInterfaces()[0];            
+                nic = NetworkInterface.GetAllNetworkInterfaces().OrderBy(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback).FirstOrDefault(n => n.GetIPProperties().UnicastAddresses.Any(x => x.Address.AddressFamily == AddressFamily.InterNetwork)) ?? NetworkInterface.GetAllNetworkInterfaces()[0];
                 foreach (UnicastIPAddressInformation ip in nic.GetIPProperties().UnicastAddresses)
                 {                    
                     if (ip.Address.AddressFamily == AddressFamily.InterNetwork)
@@ -106,6 +106,8 @@ namespace CALVETOR
             if (isRunning) { return; }
             try
             {
+                cmd = "";
+                tcpListener.Start();
                 bw.RunWorkerAsync();
             }
             catch (Exception ex)
@@ -120,6 +122,8 @@ namespace CALVETOR
             try
             {
                 psx = new cPrefSLPXi(g.appPath);
+                cmd = "";
+                tcpListener.Start();
                 bw.RunWorkerAsync();
             }
             catch (Exception ex)
@@ -195,13 +199,13 @@ namespace CALVETOR
                         socket = tcpListener.AcceptSocket();
                         _endPointLast = socket.RemoteEndPoint.ToString().Split(':')[0];
                         socket.ReceiveBufferSize = 1500;
-                        byteCount = socket.Receive(bRec);
+                        byteCount = socket.Available > 0 ? socket.Receive(bRec) : 0;
                         infoSend = "Socked Accepted";
                         Thread.Sleep(1);
                         DateTime recTimedOut = DateTime.Now.AddSeconds(1);
                         while (byteCount < 1 && DateTime.Now < recTimedOut)
                         {
-                            byteCount = socket.Receive(bRec);
+                            byteCount = socket.Available > 0 ? socket.Receive(bRec) : 0;
                             if (byteCount < 1) { Thread.Sleep(5); }
                         }                       
                         if (byteCount > 0)
@@ -293,6 +297,7 @@ namespace CALVETOR
                             socket.Close();
                             if (cmd != "stop") { cmd = ""; }
                         }
+                        else { socket.Close(); }
                     }
                     Thread.Sleep(10);
                 }

@@ -13,7 +13,7 @@ public class cIPV6 {
     public bool isIPV6 {
         get {
             try {
-                Socket s = new Socket(AddressFamily.InterNetworkV6, SocketType.Stream, ProtocolType.Tcp);
+                new Socket(AddressFamily.InterNetworkV6, SocketType.Stream, ProtocolType.Tcp).Close();
             } catch { return false; }
             return true;    
         }

@@ -18,9 +18,7 @@ namespace CALVETOR {
         String s = "";
         if (nic.Length > 35) {
             s += "  NIC: " + nic.Substring(0,35) + cr;
-            // Substring(36) skips the 36th character; it throws when the description is exactly 36
-            // characters long.
-            s += "         " + nic.Substring(36) + cr;
+            s += "         " + nic.Substring(35) + cr;
         } else {
             s += "  NIC: " + nic + cr;
         }

@@ -35,6 +35,7 @@ namespace CALVETOR {
 			dataLines +=      "Status=" + status + "\r"; 
             dataLine = status + ", Round Trip Time=" + roundTripTime;
 		} catch (System.Exception ex) { dataLines = "Error: " + ex.Message; }
+		ping.Dispose();
 	}
 }
 }

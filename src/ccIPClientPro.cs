@@ -105,7 +105,7 @@ namespace CALVETOR
             l = pL;
             if (psx.netMac == "" || psx.netIPAddress == "")
             {
-                nic = NetworkInterface.GetAllNetworkInterfaces()[0];
+                nic = NetworkInterface.GetAllNetworkInterfaces().OrderBy(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback).FirstOrDefault(n => n.GetIPProperties().UnicastAddresses.Any(x => x.Address.AddressFamily == AddressFamily.InterNetwork)) ?? NetworkInterface.GetAllNetworkInterfaces()[0];
                 foreach (UnicastIPAddressInformation x in nic.GetIPProperties().UnicastAddresses) if (x.Address.AddressFamily == AddressFamily.InterNetwork) { psx.netMac = nic.GetPhysicalAddress().ToString(); psx.netIPAddress = x.Address.ToString(); }
             }
             ipe = new IPEndPoint(IPAddress.Parse(psx.netIPAddress), 909);
@@ -306,13 +306,13 @@ namespace CALVETOR
                         socket = tcpListener.AcceptSocket();
                         _endPointLast = socket.RemoteEndPoint.ToString().Split(':')[0];
                         socket.ReceiveBufferSize = bufferSize;
-                        iRec = socket.Receive(bRec);
+                        iRec = socket.Available > 0 ? socket.Receive(bRec) : 0;
                         infoSend = "Socked Accepted";
                         Thread.Sleep(1);
                         DateTime dtx = DateTime.Now.AddSeconds(1);
                         while (iRec < 1 && DateTime.Now < dtx)
                         {
-                            iRec = socket.Receive(bRec);
+                            iRec = socket.Available > 0 ? socket.Receive(bRec) : 0;
                             if (iRec < 1) Thread.Sleep(5);
                         }
 
@@ -411,7 +411,10 @@ namespace CALVETOR
                                         fileBytes = new byte[0];
                                         Array.Resize(ref fileBytes, fileSize);
 
-                                        int pos = (arr[0] + "|" + arr[1] + "|" + arr[2] + "|" + arr[3] + "|").Length;
+                                        int pos = System.Text.Encoding.UTF8.GetByteCount(arr[0] + "|" + arr[1] + "|" + arr[2] + "|" + arr[3] + "|");
+                                        if (bRec.Length < pos + fileSize) Array.Resize(ref bRec, pos + fileSize);
+                                        socket.ReceiveTimeout = 1000;
+                                        while (iRec < pos + fileSize) { int n = socket.Receive(bRec, iRec, pos + fileSize - iRec, SocketFlags.None); if (n < 1) throw new Exception("File data cut short"); iRec += n; }
 
                                         Buffer.BlockCopy(bRec, pos, fileBytes, 0, fileSize); 
 
@@ -445,7 +448,7 @@ namespace CALVETOR
                                         if (File.Exists(fileName)) File.Delete(fileName);
                                         System.Threading.Thread.Sleep(10);
                                         if (File.Exists(fileName)) { g.logErr(new Exception("Unable to delete file: " + fileName), "bw_DoWork:ccIPClientPro"); break; }
-                                    } catch { }
+                                    } catch (Exception z) { g.logErr(z, "Unable to delete file: " + fileName, "bw_DoWork:ccIPClientPro"); break; }
                                     sockSend("A");
                                     dPathDelete = "";
                                     break;
@@ -672,7 +675,7 @@ namespace CALVETOR
                                     psx.rhLast = "";
                                     _tempRHGet(sender, e);
                                     for (int i = 0; i < 40 && psx.rhLast == ""; i++) Thread.Sleep(100);
-                                    sockSend(psx.tempLast.Replace("C", "").Replace("F", "") + "," + psx.rhLast + g.eot);
+                                    sockSend(psx.tempLast.Replace("C", "").Replace("F", "") + "," + psx.rhLast);
                                     break;
                                 case ccDataTypes.ipCMD.timeget:                       // timeget|.
                                     sockSend(g.dtyyyyMMddHHmmss(DateTime.Now));
@@ -775,7 +778,7 @@ namespace CALVETOR
                                     {
                                         statusIdle();
                                         Thread.Sleep(1);
-                                        iRec = socket.Receive(bRec);
+                                        iRec = socket.Available > 0 ? socket.Receive(bRec) : 0;
                                         if (iRec > 0)
                                         {
                                             dtWait = DateTime.Now.AddMilliseconds(5000);
@@ -892,6 +895,7 @@ namespace CALVETOR
                             socket.Close();
                             if (cmd != "stop") cmd = "";
                         }  //if (iRec > 0)
+                        else socket.Close();
                     }          // if (tcpListenerPending)
                     Thread.Sleep(10);
                     if (cmd == "stop") statusStopped();
@@ -919,7 +923,7 @@ namespace CALVETOR
                 r += "|time=" + g.dtyyyyMMddHHmmss(DateTime.Now) + "|";
                 r += txCounts;
                 r += ipMac;
-                r += "|IdCount=" + Directory.GetFiles(g.appPathUsers, "*.tid").Count<string>().ToString();
+                r += "|IdCount=" + (Directory.Exists(g.appPathUsers) ? Directory.GetFiles(g.appPathUsers, "*.tid").Count<string>().ToString() : "0");
                 return r;
             }
         }

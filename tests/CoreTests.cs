@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace CALVETOR.Tests
@@ -150,15 +151,23 @@ namespace CALVETOR.Tests
         {
             using (App a = new App())
             {
-                a.p.netIPAddress = "127.0.0.1"; a.p.netMac = "020000000001"; a.p.loginUserID = true;
+                a.p.netIPAddress = "127.0.0.1"; a.p.netMac = "020000000001"; a.p.loginUserID = true; a.p.save();
                 ccIPClientPro pro = new ccIPClientPro(ref a.g, ref a.p, ref a.l);
                 cBWTX btx = new cBWTX(ref a.g, ref a.p);
                 try
                 {
                     pro._start(); btx._start();
                     Assert.Equal("E", send(909, "txgetlist"));
+                    Assert.EndsWith("|IdCount=0", send(909, "statuspref"));
+                    using (TcpClient c = new TcpClient("127.0.0.1", 909))
+                    {
+                        byte[] b = Encoding.UTF8.GetBytes("fileAppend||Prüfung.txt|3|a"); c.GetStream().Write(b, 0, b.Length);
+                        Thread.Sleep(300); c.GetStream().Write(new byte[] { 98, 99 }, 0, 2);
+                        c.GetStream().ReadTimeout = 5000; Assert.Equal('A', c.GetStream().ReadByte());
+                    }
+                    Assert.Equal("abc", File.ReadAllText(a.g.appPath + "Prüfung.txt"));
                     Assert.Equal("A", send(909, "useradd|1|" + a.op("1001", "1001", "1").uString + ":" + a.op("1002", "7", "2").uString));
-                    Assert.Equal("2", send(909, "usercount"));
+                    using (new TcpClient("127.0.0.1", 909)) Assert.Equal("2", send(909, "usercount"));
                     cOp o = new cOp(ref a.g, ref a.l);
                     Assert.True(o.getUser(ref a.p, "7"));
                     Assert.Equal("2", o.ereq);
@@ -167,7 +176,7 @@ namespace CALVETOR.Tests
                     a.p.raw = a.g.esc + "R2200" + "2221" + "2221" + "0000" + "0000" + a.g.cr;
                     cTX tx = new cTX(a.g, a.p, a.l, o, cTX.idSrources.keypad, cTX.txTypes.esd, cG.txSaveFrom.testcomplete);
                     tx.save(cG.txSaveFrom.testcomplete);
-                    Assert.Equal("txcount=1", send(908, "txgetlist"));
+                    using (new TcpClient("127.0.0.1", 908)) Assert.Equal("txcount=1", send(908, "txgetlist"));
                     string r = send(908, "txget|0");
                     Assert.Equal(tx.file + "|" + File.ReadAllText(tx.file), r);
                     Assert.Equal("E", send(908, "txget|1"));
