@@ -98,7 +98,13 @@ namespace CALVETOR
                 log("Send BCS Scan ON");
                 sendData(cSE655.START_SESSION, "BCS Scan ON");               
             }
-            catch { }
+            catch (Exception ex)
+            {
+                g.logErr(ex, "ccBWSE655._start");
+                err = ex.Message;
+                cmd = "stop";
+                if (sp != null) { sp.Close(); }
+            }
         }
         public void _stop()
         {

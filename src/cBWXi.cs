@@ -99,7 +99,11 @@ namespace CALVETOR
                 csp._snd += new EventHandler(eventSnd);
                 csp._rcv += new EventHandler(eventRcv);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                g.logErr(ex, "ccBWXi:contructor");
+                eventErr(ex.Message);
+            }
             try
             {
                 bw = new BackgroundWorker();
@@ -133,6 +137,7 @@ namespace CALVETOR
         public void _start()
         {
             if (isRunning || bw.IsBusy) { return; }
+            if (_cmd == "stop") { _cmd = ""; }
             try
             {
                 if(p.diagLogCom){g.logDiagComXi(cG.logCode.Info, "cBWXi:_start", ref p);}
@@ -187,7 +192,7 @@ namespace CALVETOR
                 }
                 this._dat = csp.rcv;
             }
-            catch { }
+            catch { return false; }
             return true;
         }
 

@@ -53,13 +53,13 @@ namespace CALVETOR
     public void _rcvDat(string pData)
     {
       dt.AddcomlogRow(g.dtNow, "rcv", pData);
-      // Raising _rcv with no subscriber throws; the same holds for _snd in _sndDat.
-      _rcv(this, ea);
+      // With no subscriber only the log row is added; the same holds for _snd in _sndDat.
+      if (_rcv != null) _rcv(this, ea);
     }
     public void _sndDat(string pData)
     {
       dt.AddcomlogRow(g.dtNow, "snd", pData);
-      _snd(this, ea);
+      if (_snd != null) _snd(this, ea);
     }
     /// <summary>
     /// Reuses an already open port; otherwise builds a new one at 9600 baud, 8 data bits, no

@@ -79,7 +79,7 @@ namespace CALVETOR
             // Divider formula: with eAD = 100 and cc = 261000, 0.01979 * 100 = 1.979, 5 / 1.979 =
             // 2.5265, minus 1 gives 1.5265, so ohm = 261000 / 1.5265 ≈ 170980, shown as "171 K".
             // With eAD = 0 the inner division is infinite and ohm comes out 0.
-            ohm = cc * (1 / ((5 / ((0.01979 * eAD)) - 1) / 1));
+            ohm = cc * (1 / ((5 / ((factor * eAD)) - 1) / 1));
 
             if (pPSX.foot10K)
             {

@@ -249,5 +249,17 @@ namespace CALVETOR.Tests
                 Assert.Equal("0", back.pfw1); Assert.Equal("0", back.a1); Assert.Equal("0", back.al);
             }
         }
+
+        [Fact]
+        public void AnalogReadingUsesTheSetFactor()
+        {
+            using (App a = new App())
+            {
+                cXiAnalog x = new cXiAnalog();
+                x.setValues(0.025.ToString(), "0", "254", "261000", "5110000", "30000000", "261000", "5110000", "50000000", "500000000", "1000000000");
+                // 0.025 * 100 = 2.5, 5 / 2.5 - 1 = 1: the reading is the 261 K reference itself.
+                Assert.Equal("261 K", x.getOhms(a.p, "1001", cXiAnalog.WristOrFoot.wrist1));
+            }
+        }
     }
 }

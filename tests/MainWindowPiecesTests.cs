@@ -113,6 +113,19 @@ namespace CALVETOR.Tests
         }
 
         [Fact]
+        public void XiLineLogsWithNobodyListening()
+        {
+            using (App a = new App())
+            {
+                // As send and sendRecv log each exchange; the port is only opened on the first send.
+                cPortSerial sp = new cPortSerial("/dev/ttyO0", ref a.g, ref a.p);
+                sp._sndDat("<K>");
+                sp._rcvDat("No Data");
+                Assert.Equal(2, sp.dt.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void DisabledScreenClosesAtItsTime()
         {
             ui(a =>

@@ -330,6 +330,8 @@ namespace CALVETOR.Tests
                 bc.GetType().GetMethod("eventDatRec", Any).Invoke(bc, new object[] { "9999" });
                 Assert.StartsWith("Invalid ID", k.msgs.Single());
                 Assert.EndsWith("ccBWSE655._start", File.ReadAllLines(Directory.GetFiles(k.g.appPathLogs, "*.blog").Single()).Last());
+                // This machine has no scanner: the failed start is logged, not dropped.
+                Assert.Contains(Directory.GetFiles(k.g.appPathLogs, "*.errlog"), x => File.ReadAllText(x).Contains("ccBWSE655._start"));
                 bc.GetType().GetMethod("eventDatRec", Any).Invoke(bc, new object[] { "2" });
                 Assert.True(k.panel("pnlBeginTest").Visible);
                 Assert.Equal("A2", k.xi._cmd);
