@@ -120,7 +120,8 @@ namespace CALVETOR
 
             // The error text is wrapped with the start and end times before it is written.
             errors = "Startup: " + startTime.ToString() + "\r\n" + errors;
-            errors = errors + "Shutdown: " + DateTime.Now.ToString();
+            errors = errors + "\r\nShutdown: " + DateTime.Now.ToString();
+            int logged = errors.Length;
 
             try
             {
@@ -155,8 +156,8 @@ namespace CALVETOR
             #region Update Log File
             try
             {
-                // The whole text is appended again, now with any error from the restart step.
-                File.AppendAllText(logFile, errors);
+                // Only what the restart step added is appended now, then the entry's line end.
+                File.AppendAllText(logFile, errors.Substring(logged) + "\r\n");
             }
             catch
             { }

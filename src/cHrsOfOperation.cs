@@ -41,6 +41,9 @@ namespace CALVETOR {
                 DateTime dtStartTime = g.dt0000(dtNow).AddHours(hr).AddMinutes(min);
                 hr = g.toInt(ss[1].Split(':')[0]); min = g.toInt(ss[1].Split(':')[1]);
                 DateTime dtStopTime = g.dt0000(dtNow).AddHours(hr).AddMinutes(min);
+                // A stop before the start spans midnight, so the window opened yesterday or closes
+                // tomorrow.
+                if (dtStopTime < dtStartTime) { if (dtNow < dtStopTime) { dtStartTime = dtStartTime.AddDays(-1); } else { dtStopTime = dtStopTime.AddDays(1); } }
                 // Both bounds are strict, so at exactly the start or stop minute the station
                 // counts as closed.
                 if (dtStartTime < dtNow && dtNow < dtStopTime) { _dtEnd = dtStopTime; return false; } //false since YES we are within a date/time entry

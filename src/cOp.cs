@@ -121,7 +121,7 @@ public class cOp { private cG g; private cLang l; private cPrefSLPXi p;
                 }
                 return false;
     }
-    public cOp(ref cG pG, DataRow pR) { g = pG;
+    public cOp(ref cG pG, ref cLang pL, DataRow pR) { g = pG; l = pL;
         try {uid = pR.Field<string>("uid").ToString();} catch {}
         try {uid2 = pR.Field<string>("uid2").ToString();} catch { try {uid2 = pR.Field<string>("uid2").ToString();} catch {}}
         try {admin = pR.Field<string>("admin").ToString() == g.bTrue;} catch {}
@@ -141,7 +141,7 @@ public class cOp { private cG g; private cLang l; private cPrefSLPXi p;
         try {shift = pR.Field<string>("shift");} catch {}
         try {smock = pR.Field<string>("smock").ToString() == g.bTrue;} catch {}
     }
-    public cOp(ref cG pG, string pS) { g = pG; parse(pS); }
+    public cOp(ref cG pG, ref cLang pL, string pS) { g = pG; l = pL; parse(pS); }
     /// <summary>
     /// A full saved record "uid;uid2;key=val,..." is reduced to its third part; a bare
     /// "key=val,..." list is parsed as is.
@@ -191,8 +191,8 @@ public class cOp { private cG g; private cLang l; private cPrefSLPXi p;
         return File.Exists(fileID2);
     }
     public string fileID { get {
-        // Leading zeros are stripped, so "0042" and "42" name the same file.
-        return g.appPathUsers + uid.TrimStart('0') + ".uid"; //zero's truncted off, if UID is not entered, zero (not exists)
+        // The user id is kept whole, as save, the login and the server's useradd name the pointer.
+        return g.appPathUsers + uid + ".uid";
     }}
     public string fileID2 { get {
         return g.appPathUsers + uid2.TrimStart('0') + ".tid"; //zero's truncted off, if UID is not entered, zero (not exists)
@@ -206,7 +206,7 @@ public class cOp { private cG g; private cLang l; private cPrefSLPXi p;
 
         // The pointer stores uid2 without leading zeros to match the fileID2 naming.
         if (uid != "" & pLoginUIDOK) { g.FileWriteAllText(g.appPathUsers + uid + ".uid",uid2.TrimStart('0')); //strip zero's off for id value
-            if (!File.Exists(g.appPathUsers + uid + ".uid")) { if (!File.Exists(fileID2)) { g.logSys("2 err saving file:" + g.appPathUsers + uid + ".uid","ccUser"); } }
+            if (!File.Exists(g.appPathUsers + uid + ".uid")) { g.logSys("2 err saving file:" + g.appPathUsers + uid + ".uid","ccUser"); }
         }
         // Success means only that the .tid file exists afterwards.
         return File.Exists(fileID2);

@@ -948,7 +948,7 @@ namespace CALVETOR
             s += hostStringAdd(p.levWL, levWL);
             s += hostStringAdd(p.locationName, locationName);
             s += hostStringAdd(p.logDays, logDays);
-            s += hostStringAdd(p.logDeleteLast, logDeleteLast);
+            s += hostStringAdd(p.logDeleteLast, logDeleteLast.ToString("yyMMddHHmmss"));
             s += hostStringAdd(p.loginAfterPass, loginAfterPass);
             s += hostStringAdd(p.loginTestID, loginTestID);
             s += hostStringAdd(p.loginUserID, loginUserID);
@@ -1503,7 +1503,7 @@ namespace CALVETOR
                 // finishes.
                 if (!isWindows)
                 {
-                    Process process = System.Diagnostics.Process.Start("sync", "");
+                    using (Process process = System.Diagnostics.Process.Start("sync", "")) { }
                 }
             }
             catch

@@ -760,8 +760,8 @@ namespace CALVETOR
             switch (testType)
             {
                 case testTypes.wrist:
-                    // An untested wrist 1 gives 00/None, but the checks below still run and may
-                    // append more digits.
+                    // An untested wrist 1 gives 00/None; wrist 2 is judged only after wrist 1
+                    // passes, so a failed wrist 1 sets the code alone.
                     if (pfw1 == "0")
                     {
                         v5raw = v5raw + "00"; //N/N
@@ -772,7 +772,7 @@ namespace CALVETOR
                         v5raw = v5raw + "11"; //P/P
                         pfOverall = cTX.pfTypes.Pass;
                     }
-                    else
+                    else if (pfw1 == "2")
                     {
                         if (pfw2 == "1")
                         {
@@ -883,14 +883,13 @@ namespace CALVETOR
                             break;
                         }
                         // After the wrists pass, a foot low gives 57 and a foot high gives 56. If
-                        // both are present, both codes are appended and High wins because it is
-                        // checked last.
+                        // both are present, Low wins because it is checked first.
                         if (pfl == "1" || pfr == "1")
                         {
                             pfOverall = pfTypes.Low;
                             v5raw = v5raw + "57";
                         }
-                        if (pfl == "3" || pfr == "3")
+                        else if (pfl == "3" || pfr == "3")
                         {
                             pfOverall = pfTypes.High;
                             v5raw = v5raw + "56";
@@ -1373,9 +1372,9 @@ namespace CALVETOR
                         // eret cannot be parsed, it is set to now, so the worker is already due
                         // again.
                         op.etdt = pfOverall == pfTypes.Pass ? dt.AddHours((double)g.toInt(op.eret.Substring(0, 2)))
-                            .AddMinutes((double)g.toInt(op.eret.Substring(2, 2))) : System.DateTime.Now;
+                            .AddMinutes((double)g.toInt(op.eret.Replace(":", "").Substring(2, 2))) : System.DateTime.Now;
                     }
-                    catch (Exception ex) { string s = ex.Message; }
+                    catch (Exception ex) { string s = ex.Message; op.etdt = System.DateTime.Now; }
                     
                     op.save(psx.loginUserID);
                 }

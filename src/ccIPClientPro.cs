@@ -362,7 +362,7 @@ namespace CALVETOR
                                             DateTime dtFile = g.dtNow;
                                             foreach (string s in apiData.Split('*'))
                                             {
-                                                cOp op = new cOp(ref g, s);
+                                                cOp op = new cOp(ref g, ref l, s);
                                                 op.save(false); // send to server
                                             }
                                             TimeSpan tsTime = new TimeSpan(g.dtNow.Ticks - dtFile.Ticks);

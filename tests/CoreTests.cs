@@ -76,6 +76,10 @@ namespace CALVETOR.Tests
                 cOp byTid = new cOp(ref a.g, ref a.l);
                 Assert.True(byTid.getUser(ref a.p, "42"));
                 Assert.Equal("1001", byTid.uid);
+
+                cOp zeros = a.op("0077", "77", "1");
+                Assert.True(zeros.save(true) && zeros.isIDValid());     // the pointer keeps the user id whole
+                Assert.False(new cOp(ref a.g, ref a.l, zeros.uString).isESDPass);
             }
         }
     }
@@ -128,6 +132,12 @@ namespace CALVETOR.Tests
                 Assert.Equal(next.Date.AddHours(next.Hour).AddMinutes(next.Minute), h.dtNextEnable);
                 a.p.hours = hm(2) + "-" + hm(4) + ";" + hm(0) + "-" + hm(1);
                 Assert.False(h.isdisabledNow);              // a window that opened this minute
+                a.p.hours = hm(0) + "-" + hm(-3);
+                Assert.False(h.isdisabledNow);              // windows past midnight
+                a.p.hours = hm(4) + "-" + hm(2);
+                Assert.False(h.isdisabledNow);
+                a.p.hours = hm(2) + "-" + hm(-3);
+                Assert.True(h.isdisabledNow);
             }
         }
     }
@@ -233,6 +243,7 @@ namespace CALVETOR.Tests
                 cTX w = esd("1", "1200");
                 Assert.Equal(cTX.pfTypes.Low, w.pfOverall); Assert.Equal(cTX.pfTypes.Fail, w.WPF);
                 Assert.Equal(cTX.pfTypes.High, esd("1", "3200").pfOverall);
+                Assert.EndsWith("000133", esd("1", "1100").v5raw);
                 cTX f = esd("2", "0021");
                 Assert.Equal(cTX.pfTypes.Low, f.pfOverall); Assert.Equal(cTX.pfTypes.Fail, f.RPF);
                 w.save(cG.txSaveFrom.testcomplete);
