@@ -193,6 +193,7 @@ namespace CALVETOR
       this.Name = "dlgAdmin";
       this.Text = "dlgAdmin";
       this.Shown += new System.EventHandler(this.dlgAdmin_Shown);
+      this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.dlgAdmin_FormClosed);
       this.Click += new System.EventHandler(this.dlgAdmin_Click);
       this.Paint += new System.Windows.Forms.PaintEventHandler(this.dlgAdmin_Paint);
       ((System.ComponentModel.ISupportInitialize)(this.dgL)).EndInit();

@@ -95,6 +95,11 @@ namespace CALVETOR {
       dgL.ReadOnly = true; dgR.ReadOnly = true;
     } // dlgAdmin_Shown
 
+    void dlgAdmin_FormClosed(object sender, FormClosedEventArgs e) {
+      // However the menu closes, its timeout stops, so no later tick raises _closeAdmin again.
+      if (timerTimeout != null) { timerTimeout.Stop(); }
+    } // dlgAdmin_FormClosed
+
     void loc() {
       this.Location = new System.Drawing.Point(0, 0);
       foreach(DataGridView dgH in dgs) {
@@ -125,6 +130,8 @@ namespace CALVETOR {
       if (dlgOM != null) { dlgOM.Close(); }
       if (dlgRT != null) { dlgRT.Close(); }
       if (dlgASS != null) { dlgASS._close(); dlgASS.Close(); }
+      if (dlgSD != null) { dlgSD.Close(); }
+      if (dlgTV != null) { dlgTV._close(); }
     } // closeIt
 
     void timerTimeout_Tick(object sender, EventArgs e) {

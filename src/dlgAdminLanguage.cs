@@ -118,6 +118,8 @@ namespace CALVETOR {
 
         private void btnCancel_Click( object sender, EventArgs e ) {
             toReset();
+            // The clicks set p.language; Cancel puts the saved language back.
+            p.language = new cPrefSLPXi( g.appPath ).language;
             DialogResult = DialogResult.Cancel;
             Close();
         }

@@ -84,6 +84,7 @@ namespace CALVETOR {
             else {
                 this.DialogResult = DialogResult.OK;
             }
+            t.Stop();
             this.Close();
         }
         private void ucKP__keyNum(object sender,EventArgs e) {
@@ -92,6 +93,7 @@ namespace CALVETOR {
         }
         private void btnCancel_Click(object sender,EventArgs e) {
             this.DialogResult = DialogResult.Cancel;
+            t.Stop();
             Close();
         }
 

@@ -97,6 +97,8 @@ namespace CALVETOR
         private void btnCancel_Click(object sender, EventArgs e)
         {
             toReset();
+            // The clicks set p.operationMode; Cancel puts the saved mode back.
+            p.operationMode = new cPrefSLPXi(g.appPath).operationMode;
             DialogResult = DialogResult.Cancel;
             Close();
         }

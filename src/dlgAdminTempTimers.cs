@@ -66,6 +66,8 @@ namespace CALVETOR {
             // The open child editors are closed before this dialog closes.
             if(el!=null) { el._close(); }
             if(dp!=null) { dp.Close(); }
+            // The unit pick sets p.tempC; closing unsaved puts the saved unit back.
+            p.tempC=new cPrefSLPXi(g.appPath).tempC;
             toReset(); DialogResult=DialogResult.Cancel; Close();
         }
 
@@ -100,7 +102,7 @@ namespace CALVETOR {
         private void btnSave_Click(object sender,EventArgs e) {
             toReset();
             p.adminTimeout=g.toInt(lAdminTimeout.Text);
-            p.tempC=lCorF.Text=="Celsius";
+            p.tempC=lCorF.Text==l.c("Celsius");
             p.timerLed=g.toInt(lTimerLED.Text);
             p.timerLoginAfterPass=g.toInt(lLoginAfterPass.Text);
             p.timerRelay=g.toInt(lTimerRelay.Text);
@@ -140,8 +142,8 @@ namespace CALVETOR {
         private void btnDailyRestart_Click(object sender,EventArgs e) {
             dlgAdminTime dlg=new dlgAdminTime(ref g,ref p,ref l,p.restarttod,"Daily Restart Time");
             // Any result other than OK leaves the shown time unchanged.
-            if(dlg.ShowDialog()!=DialogResult.OK) { return; }
-            btnRestartTOD.Text=dlg._value;
+            if(dlg.ShowDialog()!=DialogResult.OK) { dlg.Dispose(); return; }
+            btnRestartTOD.Text=dlg._value; dlg.Dispose();
         }
     }
 }

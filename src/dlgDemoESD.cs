@@ -1390,6 +1390,7 @@ namespace CALVETOR {
 
     private void rbRN_Click(System.Object sender, System.EventArgs e)
     {
+      g.logTouch("dlgDemoESD:rbRN_Click");
       rSet("N", "");
     }
 

@@ -234,6 +234,7 @@ namespace CALVETOR
 
         private void btnW_Click(object sender, EventArgs e)
         {
+            _op = new cOp(ref g, ref l, "1", cOp.eIDType.uid2);
             var frmSimXi = new dlgDemoESD(ref g, ref p, cG.testTypes.wrist);
 
             // The parent form owns the simulated test dialog, while the other dialogs are owned by

@@ -77,6 +77,8 @@ namespace CALVETOR {
 				clip = clip + r.Cells["sr"].Value.ToString() + g.tab;
 				clip = clip + r.Cells["dat"].Value.ToString() + g.crlf;
 			}
+			// The clipboard refuses an empty text, so an empty grid copies nothing.
+			if ( clip == "" ) return;
 			Clipboard.SetText( clip );
 			MessageBox.Show( "Copied" );
 		}

@@ -307,5 +307,73 @@ namespace CALVETOR.Tests
                 Assert.Contains("Licensed = False", msg);
             });
         }
+
+        [Fact]
+        public void LanguageAndModeCancelKeepTheSavedChoice()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlgAdmin da = admin(a);
+                when<dlgAdminLanguage>(f => { click(f, "rbGerman"); click(f, "btnCancel"); });
+                menu(da, "language");
+                when<dlgAdminOperationMode>(f => { click(f, "rbAccessControl"); click(f, "btnCancel"); });
+                menu(da, "opmode");
+                Assert.Equal(cPrefSLPXi.languages.English, a.p.language);
+                Assert.Equal(cPrefSLPXi.operationModeType.ESDTest, a.p.operationMode);
+            });
+        }
+
+        [Fact]
+        public void TempTimersSavesCelsiusInRussianAndCloseKeepsTheSavedUnit()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "language.txt"), a.g.appPath + "language.txt");
+                a.p.language = cPrefSLPXi.languages.Russian; a.l = new cLang(ref a.g, ref a.p);
+                dlgAdmin da = admin(a);
+                da._setSLPref += (s, e) => { };
+                when<dlgAdminTempTimers>(f => { pick(a.l.c("Celsius")); click(f, "lCorF"); click(f, "btnSave"); });
+                menu(da, "timersvol");
+                Assert.True(new cPrefSLPXi(a.g.appPath).tempC);
+                when<dlgAdminTempTimers>(f => { pick(a.l.c("Fahrenheit")); click(f, "lCorF"); click(f, "btnClose"); });
+                menu(da, "timersvol");
+                Assert.True(a.p.tempC);
+            });
+        }
+
+        [Fact]
+        public void AdminTimeoutClosesTempTimersAndAClosedMenuTimesOutNoMore()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                a.p.adminTimeout = 1;
+                bool left = false;
+                dlgAdmin da = admin(a);
+                da._closeAdmin += (s, e) => da.Close();
+                when<dlgAdmin>(d => menu(d, "timersvol"));
+                System.Windows.Forms.Timer late = new System.Windows.Forms.Timer { Interval = 3000 };
+                late.Tick += (s, e) => { late.Stop(); foreach (Form f in Application.OpenForms.OfType<dlgAdminTempTimers>().ToList()) { left = true; f.Close(); } };
+                late.Start();
+                da.ShowDialog();
+                Assert.False(left);
+                int closes = 0;
+                dlgAdmin db = admin(a);
+                db._closeAdmin += (s, e) => { closes++; db.Close(); };
+                when<dlgAdmin>(d => click(d, "btnClose"));
+                db.ShowDialog();
+                for (DateTime end = DateTime.Now.AddSeconds(2.5); DateTime.Now < end; Thread.Sleep(10)) Application.DoEvents();
+                Assert.Equal(1, closes);
+            });
+        }
+
+        [Fact]
+        public void ComLogCopyWithNoRowsCopiesNothing()
+        {
+            using (App a = new App()) ui(() =>
+            {
+                dlg__debugBW bw = new dlg__debugBW(ref a.g, ref a.p, null);
+                ((ToolStripItem)typeof(dlg__debugBW).GetField("btnCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bw)).PerformClick();
+            });
+        }
     }
 }
