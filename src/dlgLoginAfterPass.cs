@@ -22,7 +22,7 @@ namespace CALVETOR
 
             ucKP._init(ref g);
             ucKP._keyNum += new EventHandler(ucKP__keyNum);
-            ucKP._keyClear += new EventHandler(ucKP__keyNum);
+            ucKP._keyClear += new EventHandler(ucKP__keyClear);
             ucKP._keyEnter += new EventHandler(ucKP__keyEnter);
 
             _resetLogin();

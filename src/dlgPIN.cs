@@ -40,7 +40,7 @@ namespace CALVETOR
 			lPIN.Text = "";
 			ucKP._init(ref g);
 			ucKP._keyNum += ucKP__keyNum;
-			ucKP._keyClear += ucKP__keyNum;
+			ucKP._keyClear += ucKP__keyClear;
 			ucKP._keyEnter += ucKP__keyEnter;
 
 			lPIN.Text = "";
@@ -98,7 +98,7 @@ namespace CALVETOR
 				Close();
 			}
 			// Each 100 ms tick takes one step off the bar, so a value of 30 for
-			// timerLoginAfterPass gives 300 steps. The catch absorbs the step that would fall
+			// timerTest gives 300 steps. The catch absorbs the step that would fall
 			// below the minimum.
 			try { pb.Value--; }
 			catch { }
@@ -108,7 +108,7 @@ namespace CALVETOR
 		{
 			dtTimeout = DateTime.Now.AddSeconds(p.timerTest);
 			pb.Step = 10;
-			pb.Maximum = p.timerLoginAfterPass * 10;
+			pb.Maximum = p.timerTest * 10;
 			pb.Value = pb.Maximum;
 		}
 
@@ -137,8 +137,8 @@ namespace CALVETOR
 			}
 			if (s == "")
 			{
-				// A mismatch counts as a retry only when a real PIN exists.
-				if ((op.pin != "") & (op.pin != "0000") && (op.pin != lPIN.Text))
+				// A mismatch counts as a retry only at the plain login prompt, when a real PIN exists.
+				if ((lPrompt.Text == l.pinPrompt) && (op.pin != "") & (op.pin != "0000") && (op.pin != lPIN.Text))
 				{
 					s = l.c("Invalid") + " PIN";
 					op.pinretry++;
@@ -148,7 +148,7 @@ namespace CALVETOR
 			{
 				// Saved at once so the retry count outlives this dialog.
 				op.save(true);
-				if (mbe(s) == DialogResult.Abort) { DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
+				if (mbe(s) == DialogResult.Abort) { t.Stop(); DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
 			}
 			return s == "";
 		}
@@ -176,10 +176,10 @@ namespace CALVETOR
 			{
 				pinNew1 = "";
 				// Once retries reach p.pinRetry the dialog closes with Abort.
-				if (!(op.pinretry < p.pinRetry)) { DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
+				if (!(op.pinretry < p.pinRetry)) { t.Stop(); DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
 				else
 				{
-					if (isNewReq()) { pinNew(); }
+					if (isNewReq() && (lPrompt.Text != l.pinPrompt)) { pinNew(); }
 					else
 					{
 						clear();
@@ -192,6 +192,8 @@ namespace CALVETOR
 			{
 				if (isNewReq())
 				{
+					// An expired PIN, once entered, is followed by the prompt for the new one.
+					if (lPrompt.Text == l.pinPrompt) { pinNew(); return; }
 					// The first entry is kept and the operator must type it again.
 					if ((pinNew1 == "") && (lPIN.Text.Length >= p.pinMinimum))
 					{
@@ -211,7 +213,7 @@ namespace CALVETOR
 					}
 					else
 					{
-						if (mbe(l.c("Invalid") + " PIN") == DialogResult.Abort) { DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
+						if (mbe(l.c("Invalid") + " PIN") == DialogResult.Abort) { t.Stop(); DialogResult = System.Windows.Forms.DialogResult.Abort; Close(); }
 						pinNew1 = "";
 						op.pinretry++;
 						op.save(true);
@@ -271,6 +273,7 @@ namespace CALVETOR
 
 		void btnCancel_Click(object sender, EventArgs e)
 		{
+			t.Stop();
 			DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			Close();
 		}

@@ -769,6 +769,8 @@ namespace CALVETOR
                     da.Close();
                 }
 
+                // Back at the login screen nobody is logged in.
+                op = null;
                 pnlLogin._resetLogin();
                 if ( p.barcode )
                 {
@@ -1752,6 +1754,7 @@ namespace CALVETOR
                                     } else
 					{
 	                                    accessDenied( op._estatusMessage );
+	                                    return;
 					}
                                 }
 

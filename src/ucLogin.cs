@@ -39,7 +39,7 @@ namespace CALVETOR
       this.parent = pParent;
       this.ucKP._init(ref this.g);
       this.ucKP._keyNum += new System.EventHandler(this.ucKP__keyNum);
-      this.ucKP._keyClear += new System.EventHandler(this.ucKP__keyNum);
+      this.ucKP._keyClear += new System.EventHandler(this.ucKP__keyClear);
       this.ucKP._keyEnter += new System.EventHandler(this.ucKP__keyEnter);
       this._resetLogin();
       // The text box sits under the badge panel, which is brought to the front, so the box is

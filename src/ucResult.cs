@@ -81,9 +81,9 @@ namespace CALVETOR
             pnlL.BackgroundImage = tx.LPF == cTX.pfTypes.Pass ? imgLP : tx.LPF == cTX.pfTypes.Fail ? imgLF : imgLN;
             pnlR.BackgroundImage = tx.RPF == cTX.pfTypes.Pass ? imgRP : tx.RPF == cTX.pfTypes.Fail ? imgRF : imgRN;
 
-            // The countdown is 10 s when loginAfterPass is set, otherwise timerLoginAfterPass
-            // seconds. The bar maximum is in milliseconds to match the tick arithmetic.
-            int loginWait = p.loginAfterPass ? 10 : p.timerLoginAfterPass;
+            // The countdown is timerLoginAfterPass seconds when loginAfterPass is set, otherwise
+            // 10 s. The bar maximum is in milliseconds to match the tick arithmetic.
+            int loginWait = p.loginAfterPass ? p.timerLoginAfterPass : 10;
             progressBarClose.Maximum = loginWait * 1000;
             dtClose = DateTime.Now.AddSeconds(loginWait);
             timer1.Start();

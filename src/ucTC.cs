@@ -40,7 +40,7 @@ namespace CALVETOR
         {
             p = pP;
             op = pOP;
-            lCode.Text = "";
+            setCode("");
             IDSource = pIDScource;
             lPrompt.Text = p.timeClockCode ? l.c("Enter Code") : l.c("Time Clock");
             btnESDTest.Visible = p.timeClockESDTest;

@@ -235,7 +235,12 @@ namespace CALVETOR.Tests
         public void ResultClosedByItsButtonLeavesTheNextTestRunning()
         {
             kiosk(nameof(ResultClosedByItsButtonLeavesTheNextTestRunning), k => {
-                k.p.timerLoginAfterPass = 1;
+                k.p.loginAfterPass = true; k.p.timerLoginAfterPass = 1;
+                // Left alone, the result closes after the configured second.
+                passedTest(k);
+                Stopwatch w = Stopwatch.StartNew();
+                pump(() => k.login.Visible || w.ElapsedMilliseconds > 3000);
+                Assert.True(k.login.Visible);
                 passedTest(k);
                 click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
                 type(k.login, "2");
@@ -251,6 +256,15 @@ namespace CALVETOR.Tests
             kiosk(nameof(ResultAfterACancelledTestIsNobodys), k => {
                 type(k.login, "1");
                 click(k.panel("pnlBeginTest").Controls.Find("btnCancel", true)[0]);
+                k.xi._datAsycDataXi = k.g.esc + Pass + k.g.cr;
+                fire(k.xi, "_rcvAsycDataXi");
+                Assert.Contains(",id1=,id2=,", k.g.dec(File.ReadAllText(k.g.appFileTxLast)));
+                // So is one after an operator's access code.
+                click(k.panel("pnlResult").Controls.Find("btnClose", true)[0]);
+                k.p.operationMode = cPrefSLPXi.operationModeType.AccessControl;
+                k.p.acESDPassCurrent = false; k.p.acCode = true;
+                type(k.login, "1");
+                type(k.panel("pnlACCode"), "4711");
                 k.xi._datAsycDataXi = k.g.esc + Pass + k.g.cr;
                 fire(k.xi, "_rcvAsycDataXi");
                 Assert.Contains(",id1=,id2=,", k.g.dec(File.ReadAllText(k.g.appFileTxLast)));
@@ -299,11 +313,19 @@ namespace CALVETOR.Tests
                 click(k.panel("pnlTimeClock").Controls.Find("btnIN", true)[0]);
                 Thread.Sleep(1100); // transaction files are named to the second
                 type(k.login, "1");
+                type(k.panel("pnlTimeClock"), "4711");
                 click(k.panel("pnlTimeClock").Controls.Find("btnOut", true)[0]);
                 string[] f = txs(k.g, ".TTX").OrderBy(x => x).ToArray();
                 Assert.Equal(2, f.Length);
                 Assert.EndsWith(",dat=I,", k.g.dec(File.ReadAllText(f[0])));
                 Assert.EndsWith(",dat=O,", k.g.dec(File.ReadAllText(f[1])));
+                // The next operator's code starts empty.
+                k.p.timeClockCode = true;
+                Thread.Sleep(1100);
+                type(k.login, "3");
+                type(k.panel("pnlTimeClock"), "5");
+                click(k.panel("pnlTimeClock").Controls.Find("btnIN", true)[0]);
+                Assert.EndsWith(",dat=I,5", k.g.dec(File.ReadAllText(txs(k.g, ".TTX").OrderBy(x => x).Last())));
             });
         }
 
@@ -312,7 +334,13 @@ namespace CALVETOR.Tests
         {
             kiosk(nameof(AccessCodeIsRecorded), k => {
                 k.p.operationMode = cPrefSLPXi.operationModeType.AccessControl;
-                k.p.acESDPassCurrent = false; k.p.acCode = true;
+                // Without a current pass, and no test offered, no code is asked.
+                k.p.acESDPassCurrent = true; k.p.acESDPrompt = false; k.p.acCode = true;
+                type(k.login, "1");
+                Assert.StartsWith("Access Denied", k.msgs.Single());
+                Assert.False(k.panel("pnlACCode").Visible);
+                k.msgs.Clear();
+                k.p.acESDPassCurrent = false;
                 type(k.login, "1");
                 Assert.True(k.panel("pnlACCode").Visible);
                 type(k.panel("pnlACCode"), "4711");
@@ -355,6 +383,30 @@ namespace CALVETOR.Tests
                 // The choice is for this test: the operator keeps requirement 6.
                 Assert.True(o.getUser(ref k.p, "7"));
                 Assert.Equal("6", o.ereq);
+            });
+        }
+
+        [Fact]
+        public void ExpiredPinIsChangedAtLogin()
+        {
+            kiosk(nameof(ExpiredPinIsChangedAtLogin), k => {
+                cLang l = (cLang)get(k.fm, "l");
+                cOp o = new cOp(ref k.g, ref l, "1", cOp.eIDType.uid2);
+                o.pin = "1234"; o.pinex = k.g.dtNow.AddDays(-1); o.save(true);
+                k.p.pinChecking = true; k.keep.Add("dlgPIN");
+                // The old PIN, then the new one twice.
+                AdminDialogsTests.when<dlgPIN>(d => { type(d, "1234"); type(d, "5678"); type(d, "5678"); });
+                type(k.login, "1");
+                Assert.Empty(k.msgs);
+                Assert.True(k.panel("pnlBeginTest").Visible);
+                Assert.Equal("5678", new cOp(ref k.g, ref l, "1", cOp.eIDType.uid2).pin);
+                // Cancel stops the dialog's countdown.
+                click(k.panel("pnlBeginTest").Controls.Find("btnCancel", true)[0]);
+                dlgPIN c = null;
+                AdminDialogsTests.when<dlgPIN>(d => { c = d; AdminDialogsTests.click(d, "btnCancel"); });
+                type(k.login, "1");
+                Assert.True(k.login.Visible);
+                Assert.False(((System.Windows.Forms.Timer)get(c, "t")).Enabled);
             });
         }
 
