@@ -14,6 +14,7 @@ namespace CALVETOR {
     DataSet1.menuDataTable dtL, dtR;
     // dlgAdmin Sub Forms
     dlgAdminDateTime dlgADT; dlgAdminDisable dlgAD; dlgAdminFootPlateTest dlgAFPT; dlgAdminLanguage dlgAL; dlgAdminNetwork dlgAN; dlgAdminOperationMode dlgOM; dlgAdminRelayTest dlgRT; dlgAdminStoredData dlgSD; dlgAdminSLStetup dlgASS; dlgAdminTempTimers dlgTV;
+    dlgAdminOAC dlgAOAC; dlgDiagLogs dlgDL; dlgAdminIDBadge dlgIDB; dlgAdminPortsPrintProx dlgAPPP; dlgAdminPrintTest dlgAPT; dlgAdminVersions dlgAV;
     // menu enum
     enum mitems { datetime, diaglogs, disable, footplatetest, idbadge, language, license, network, oac, opmode, portprinterprox, printtest, relay, storeddata, slsetup, timersvol, versions,
       none };
@@ -132,6 +133,12 @@ namespace CALVETOR {
       if (dlgASS != null) { dlgASS._close(); dlgASS.Close(); }
       if (dlgSD != null) { dlgSD.Close(); }
       if (dlgTV != null) { dlgTV._close(); }
+      if (dlgAOAC != null) { dlgAOAC.Close(); }
+      if (dlgDL != null) { dlgDL.Close(); }
+      if (dlgIDB != null) { dlgIDB._close(); }
+      if (dlgAPPP != null) { dlgAPPP.Close(); }
+      if (dlgAPT != null) { dlgAPT.Close(); }
+      if (dlgAV != null) { dlgAV.Close(); }
     } // closeIt
 
     void timerTimeout_Tick(object sender, EventArgs e) {
@@ -217,12 +224,12 @@ namespace CALVETOR {
       switch (m) {
         case mitems.oac:
           toReset();
-          dlgAdminOAC dlgAOAC = new dlgAdminOAC(ref g, ref p, ref l);
+          dlgAOAC = new dlgAdminOAC(ref g, ref p, ref l);
           dlgAOAC._toReset += eventTOReset;
           if (dlgAOAC.ShowDialog(this) != DialogResult.OK) { toReset(); return; }
           break;
         case mitems.diaglogs:
-          dlgDiagLogs dlgDL = new dlgDiagLogs(ref g, ref p);
+          dlgDL = new dlgDiagLogs(ref g, ref p);
           if (dlgDL.ShowDialog(this) != DialogResult.OK) { toReset(); return; }
           break;
         case mitems.disable:
@@ -251,7 +258,7 @@ namespace CALVETOR {
           if (dlgAFPT.ShowDialog(this) != DialogResult.OK) { return; }
           break;
         case mitems.idbadge:
-          dlgAdminIDBadge dlgIDB = new dlgAdminIDBadge(ref g, ref p, ref l);
+          dlgIDB = new dlgAdminIDBadge(ref g, ref p, ref l);
           dlgIDB._toReset += eventTOReset;
           dlgIDB._restart += _restart;
           if (dlgIDB.ShowDialog(this) != DialogResult.OK) { return; }
@@ -281,13 +288,13 @@ namespace CALVETOR {
           lang();
           break;
         case mitems.portprinterprox:
-          dlgAdminPortsPrintProx dlgAPPP = new dlgAdminPortsPrintProx(ref g, ref p, ref l);
+          dlgAPPP = new dlgAdminPortsPrintProx(ref g, ref p, ref l);
           dlgAPPP._toReset += eventTOReset;
           if (dlgAPPP.ShowDialog(this) != DialogResult.OK) { return; }
           _restart.Invoke(this, ea);
           break;
         case mitems.printtest:
-          dlgAdminPrintTest dlgAPT = new dlgAdminPrintTest(ref g, p, ref l);
+          dlgAPT = new dlgAdminPrintTest(ref g, p, ref l);
           if (dlgAPT.ShowDialog(this) != DialogResult.OK) { return; }
           // This dialog gets p by value, so the edited preferences are fetched back before saving.
           dlgAPT._getP(ref p);
@@ -320,7 +327,7 @@ namespace CALVETOR {
           if (dlgTV.ShowDialog(this) != DialogResult.OK) { return; }
           break;
         case mitems.versions:
-          dlgAdminVersions dlgAV = new dlgAdminVersions(ref g, ref p, ref l);
+          dlgAV = new dlgAdminVersions(ref g, ref p, ref l);
           dlgAV.ShowDialog(this);
           break;
         default:
