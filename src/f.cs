@@ -1915,7 +1915,6 @@ namespace CALVETOR
             }
             else
             {
-                op = null;
                 clockIn = false;
                 setPanel(panels.login);
             }
@@ -1930,7 +1929,6 @@ namespace CALVETOR
             }
             else
             {
-                op = null;
                 clockIn = false;
                 setPanel(panels.login);
             }
